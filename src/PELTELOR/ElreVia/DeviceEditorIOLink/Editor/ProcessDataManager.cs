@@ -1,0 +1,154 @@
+using System.Collections.Generic;
+using PELTELOR.ElreVia.DeviceEditor;
+using PELTELOR.ElreVia.DeviceEditorIOLink.IODD_generic;
+using PELTELOR.ElreVia.DeviceObject;
+using PELTELOR.ElreVia.Utilities;
+
+namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
+{
+	/// <summary>
+	/// Writes a device's process-data layout into the connector's host parameter set as paired
+	/// input and output parameters, and into the variable list as the input and output process-data
+	/// variables.
+	/// </summary>
+	public class ProcessDataManager
+	{
+
+		private bool ioVariablesInitialized;
+		private readonly IODDTools ioddTools;
+		private readonly VariableInstanceList variableInstances;
+		private readonly IConnectorEditorFrame connectorEditorFrame;
+		private readonly int connectorId;
+		private readonly IOLinkEditorEnvironment environment;
+		internal ProcessDataT actualProcessData;
+		private long nextParameterId = Constants.PROCESSDATA_MIN_ID;
+		
+		public ProcessDataManager(IOLinkEditorEnvironment environment)
+		{
+			this.environment = environment;
+			this.ioddTools = environment.IODDTools;
+			this.variableInstances = environment.VariableInstances;
+			this.connectorEditorFrame = environment.ConnectorEditorFrame;
+			this.connectorId = environment.ConnectorId;
+		}
+
+		/// <summary>
+		/// Old IO parameters are always removed first. When the device object's NoIoDownload
+		/// attribute is "TRUE", none are added back, so the connector is left with no IO
+		/// parameters.
+		/// </summary>
+		private void changeIOParameter(ProcessDataT processData)
+		{
+			IConnector connector = this.connectorEditorFrame.GetConnector(this.connectorId, true);
+			IParameterSet hostParameterSet = connector.HostParameterSet;
+			removeAllIOParameter(hostParameterSet);
+			if (connector.GetDeviceObject().Attributes["NoIoDownload"] != "TRUE")
+			{
+				ProcessDataConverter processDataConverter = new ProcessDataConverter(ioddTools, processData.ProcessDataIn);
+				// A missing direction still gets a converter, and its total length is passed as 0.
+				addIOParameterList(connector, processDataConverter, ChannelType.Input, (processData.ProcessDataIn != null) ? processData.ProcessDataIn.BitLength : (ushort)0);
+				ProcessDataConverter processDataConverter2 = new ProcessDataConverter(ioddTools, processData.ProcessDataOut);
+				addIOParameterList(connector, processDataConverter2, ChannelType.Output, (processData.ProcessDataOut != null) ? processData.ProcessDataOut.BitLength : (ushort)0);
+			}
+		}
+
+		private void changeIOVariables(ProcessDataT processData)
+		{
+			// Instance 0 of both variables is removed before rebuilding. A direction with no
+			// process data, or a variable that does not resolve, ends up with no variable at all.
+			this.variableInstances.Remove(this.variableInstances.GetInstance(this.ioddTools.ID_V_ProcessDataInput, 0));
+			this.variableInstances.Remove(this.variableInstances.GetInstance(this.ioddTools.ID_V_ProcessDataOutput, 0));
+			VariableT variableT = this.ioddTools.DereferenceVariable(this.ioddTools.ID_V_ProcessDataInput);
+			if (variableT != null && processData.ProcessDataIn != null)
+			{
+				variableT.Item = processData.ProcessDataIn.Item;
+				this.variableInstances.Add(variableT);
+			}
+			VariableT variableT2 = this.ioddTools.DereferenceVariable(this.ioddTools.ID_V_ProcessDataOutput);
+			if (variableT2 != null && processData.ProcessDataOut != null)
+			{
+				variableT2.Item = processData.ProcessDataOut.Item;
+				this.variableInstances.Add(variableT2);
+			}
+		}
+
+		private void addIOParameterList(IConnector connector, ProcessDataConverter processDataConverter, ChannelType channel, ushort usTotalLength)
+		{
+			IParameterSet2 p = (IParameterSet2)connector.HostParameterSet;
+			IStringTable stringTable = p.StringTable;
+			// Stays null when the converter has no section name, and the parameters are then added
+			// without a section.
+			IParameterSection paramSection = null;
+			if (processDataConverter.ParameterSection != null)
+			{
+				IStringRef descr = stringTable.CreateStringRef("", "", "");
+				IStringRef name = stringTable.CreateStringRef("localStrings", processDataConverter.ParameterSection, this.ioddTools.GetTextPrimaryLang(processDataConverter.ParameterSection));
+				paramSection = p.AddParameterSection(name, descr, 0);
+			}
+			foreach (RichSimpleDatatype rsdt in processDataConverter.ParameterList)
+			{
+				this.addIOParameter(p, rsdt, channel, paramSection, usTotalLength);
+			}
+		}
+
+		/// <summary>
+		/// Every entry uses two consecutive ids: the channel parameter at n and its
+		/// ProcessDataDescription at n+1. For example, three entries starting at PROCESSDATA_MIN_ID
+		/// = M occupy M to M+5. removeAllIOParameter relies on this pairing.
+		/// </summary>
+		public void addIOParameter(IParameterSet2 hostParameterSet, RichSimpleDatatype rsdt, ChannelType channel, IParameterSection paramSection, ushort usTotalLength)
+		{
+			IStringTable stringTable = hostParameterSet.StringTable;
+			IStringRef name;
+			// With no text id, the plain name is stored under the key "NONE".
+			if (rsdt.nameID != "")
+			{
+				name = stringTable.CreateStringRef("localStrings", rsdt.nameID, this.ioddTools.GetTextPrimaryLang(rsdt.nameID));
+			}
+			else
+			{
+				name = stringTable.CreateStringRef("localStrings", "NONE", rsdt.name);
+			}
+			IStringRef descr = stringTable.CreateStringRef("localStrings", "NONE", rsdt.description);
+			hostParameterSet.AddParameter(this.nextParameterId++, name, descr, AccessRight.ReadWrite, AccessRight.ReadWrite, channel, rsdt.type, paramSection);
+			IParameter parameter = ((IParameterSet)hostParameterSet).AddParameter(this.nextParameterId++, "ProcessDataDescription", AccessRight.NA, AccessRight.NA, ChannelType.None, "localTypes:ProcessDataDescription");
+			parameter.SubElements["bitOffset"].Value = rsdt.bitOffset.ToString();
+			parameter.SubElements["bitLength"].Value = rsdt.bitLength.ToString();
+			parameter.SubElements["userType"].Value = rsdt.userType.ToString();
+			// channelType and totalLength are written only when the description type defines them.
+			// Anything that is not Input is written as "2".
+			if (parameter.SubElements.Contains("channelType"))
+			{
+				parameter.SubElements["channelType"].Value = ((channel == ChannelType.Input) ? "1" : "2");
+			}
+			if (parameter.SubElements.Contains("totalLength"))
+			{
+				parameter.SubElements["totalLength"].Value = usTotalLength.ToString();
+			}
+		}
+
+		/// <summary>
+		/// Resets id numbering, so the next rebuild starts again at PROCESSDATA_MIN_ID.
+		/// </summary>
+		public void removeAllIOParameter(IParameterSet hostParameterSet)
+		{
+			this.nextParameterId = Constants.PROCESSDATA_MIN_ID;
+			List<IParameter> list = new List<IParameter>();
+			foreach (IParameter parameter in hostParameterSet)
+			{
+				// Description entries have ChannelType.None, so they are not collected here. They
+				// are removed through Id + 1.
+				if (parameter.ChannelType == ChannelType.Input || parameter.ChannelType == ChannelType.Output)
+				{
+					list.Add(parameter);
+				}
+			}
+			foreach (IParameter parameter2 in list)
+			{
+				hostParameterSet.RemoveParameter(parameter2.Id);
+				hostParameterSet.RemoveParameter(parameter2.Id + 1L);
+			}
+		}
+
+	}
+}

@@ -1,0 +1,72 @@
+using System;
+using System.IO;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
+
+namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11
+{
+    public static class ObjectCopier
+    {
+        public static T Clone<T>(T source)
+        {
+            // Checked before the null test, so a non-serializable type throws even when source is
+            // null.
+            if (!typeof(T).IsSerializable)
+            {
+                throw new ArgumentException("The type must be serializable.", "source");
+            }
+
+            if (Object.ReferenceEquals(source, null))
+            {
+                return default(T);
+            }
+
+            IFormatter formatter = new BinaryFormatter();
+            Stream stream = new MemoryStream();
+            using (stream)
+            {
+                formatter.Serialize(stream, source);
+                // Rewind so deserialization reads from the start of what was just written.
+                stream.Seek(0, SeekOrigin.Begin);
+                return (T)formatter.Deserialize(stream);
+            }
+        }
+
+        /// <summary>
+        /// Builds a new system command type instead of copying source's contents; any other Id
+        /// returns null.
+        /// </summary>
+        public static object NonGenericClone(object source)
+        {
+            object retVal = null;
+            if ((source as DatatypeT).Id == "STD_D_SystemCommand")
+            {
+                UIntegerT uint8 = new UIntegerT
+                {
+                    BitLength = 8,
+                    Id = "STD_D_SystemCommand",
+                    Items = new System.Collections.Generic.List<AbstractValueT>(),
+                };
+                // Only 0–63, 128–130 and 131–159 get items; other 8-bit values stay unnamed.
+                UIntegerValueRangeT value = new UIntegerValueRangeT(0, 63);
+                value.Name = new TextRefT("STD_TN_Reserved");
+                uint8.Items.Add(value);
+                UIntegerValueT value0 = new UIntegerValueT(128);
+                value0.Name = new TextRefT("STD_TN_SystemCommand_DeviceReset");
+                uint8.Items.Add(value0);
+                UIntegerValueT value1 = new UIntegerValueT(129);
+                value1.Name = new TextRefT("STD_TN_SystemCommand_ApplicationReset");
+                uint8.Items.Add(value1);
+                UIntegerValueT value2 = new UIntegerValueT(130);
+                value2.Name = new TextRefT("STD_TN_SystemCommand_RestoreFactorySettings");
+                uint8.Items.Add(value2);
+                UIntegerValueRangeT value3 = new UIntegerValueRangeT(131, 159);
+                value3.Name = new TextRefT("STD_TN_Reserved");
+                uint8.Items.Add(value3);
+                retVal = uint8;
+            }
+
+            return retVal;
+        }
+    }
+}

@@ -1,0 +1,47 @@
+namespace _3S.ElreVia.DeviceEditorIOLink {
+    using System.Xml.Serialization;
+
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.3s-software.com/schemas/DeviceDescription-1.0.xsd", TypeName="DeviceDescriptionDeviceAttribute")]
+    [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
+    public class DeviceDescriptionDeviceAttribute {
+        
+        private string nameField;
+
+        private string valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="NMTOKEN", AttributeName="name")]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                if ((this.nameField != value)) {
+                    this.nameField = value;
+                }
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                if ((this.valueField != value)) {
+                    this.valueField = value;
+                }
+            }
+        }
+        public DeviceDescriptionDeviceAttribute() {
+        }
+        public DeviceDescriptionDeviceAttribute(string name, string value) {
+            this.nameField = name;
+            this.valueField = value;
+        }
+    }
+}

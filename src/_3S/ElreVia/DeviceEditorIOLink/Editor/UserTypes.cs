@@ -1,0 +1,11 @@
+namespace _3S.ElreVia.DeviceEditorIOLink.Editor
+{
+	/// <summary>
+	/// Starts at 1 so that 0, the field default, means none.
+	/// </summary>
+	public enum UserTypes
+	{
+		IODD_TIME = 1,
+		IODD_TIMESPAN
+	}
+}

@@ -1,0 +1,450 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using _3S.ElreVia.Core;
+using _3S.ElreVia.Core.Device;
+using _3S.ElreVia.Core.Messages;
+using _3S.ElreVia.Core.Objects;
+using _3S.ElreVia.Core.Online;
+using _3S.ElreVia.DeviceObject;
+using _3S.ElreVia.DeviceEditorIOLink.Messages;
+using _3S.ElreVia.DeviceEditorIOLink.Resources;
+
+namespace _3S.ElreVia.DeviceEditorIOLink.Services
+{
+	using System.Windows.Forms;
+
+	/// <summary>
+	/// Runs queued IO-Link services one at a time, sending each request only after the previous
+	/// reply is handled. The queue head stays in place until a final result arrives, so a retry
+	/// resends the same service.
+	/// </summary>
+	public class IOLinkServiceHandler : IIOLinkServiceHandler
+	{
+		public const int IOLinkServiceGroup = 22;
+
+		private BlockParameterState blockMode;
+		private class BlockResult
+		{
+			public IIOLinkServiceCallback callback;
+			public byte res;
+			public byte[] values;
+			public BlockResult(IIOLinkServiceCallback callback, byte res, byte[] values) 
+			{
+				this.callback = callback;
+				this.res = res;
+				this.values = values;
+			}
+		}
+		/// <summary>
+		/// Results held while a block runs. They are delivered only when the closing block command
+		/// succeeds, and are discarded otherwise.
+		/// </summary>
+		private readonly List<BlockResult> blockResults = new List<BlockResult>();
+
+		private bool _dataStorage;
+		private IOnlineDevice device;
+        private readonly object _ConnectObject = new object();
+        private bool _bSharedConnect;
+
+		private readonly Queue<IIOLinkService> services = new Queue<IIOLinkService>();
+
+		private readonly ParameterErrorHandler parameterError;
+
+		private IProgressCallback progress;
+		private int progressCount;
+		private int progressTotal;
+		
+		private int retries;
+		/// <summary>
+		/// With a 100 ms pause per retry, 200 retries wait about 20 seconds before giving up.
+		/// </summary>
+		const int MAX_RETRIES = 200;
+
+		public IOLinkServiceHandler(ParameterErrorHandler parameterError)
+		{
+			this.parameterError = parameterError;
+		}
+        
+        public bool Done
+		{
+			get { return services.Count == 0; }
+		}
+
+		public uint ModuleType { get; set; }
+		public uint ModuleInstance { get; set; }
+		public byte Port { get; set; }
+		public Guid ObjectGuid { get; set; }
+		public int ProjectHandle { get; set; }
+
+		private void Connect()
+		{
+			IDeviceManager10 mgr = APEnvironment.DeviceMgr as IDeviceManager10;
+			IMetaObjectStub device = mgr?.GetPlcDevice(
+				ProjectHandle, ObjectGuid);
+			if (device == null)
+			{
+				IOLinkMessage.PostMessage(Severity.Error, Strings.CannotOpenConnector);
+				// With the queue cleared, the following Work call ends progress and returns
+				// without sending.
+				services.Clear();
+				return;
+			}
+			
+            this.device = APEnvironment.OnlineMgr.GetOnlineDevice(device.ObjectGuid);
+			try
+			{			    
+			    // The shared connection is owned through _ConnectObject. The flag makes Work
+			    // release it with SharedDisconnect instead of Disconnect.
+			    if (this.device is IOnlineDevice3 onlineDevice3)
+			    {				
+					onlineDevice3.SharedConnect(_ConnectObject);
+			        _bSharedConnect = true;
+			    }
+
+				if (!this.device.IsConnected)
+				{
+                    this.device.Connect();
+                }
+			}
+			catch (Exception e)
+			{
+				IOLinkMessage.PostMessage(
+					Severity.Error,
+					Strings.ConnectionError + e.Message);
+				services.Clear();
+				return;
+			}
+		}
+		
+		public void Work(IList<IIOLinkService> servicelist, bool blockParameter, bool dataStorage = false)
+		{
+			if (servicelist.Count == 0)
+			{
+				return;
+			}
+
+			this._dataStorage = dataStorage;
+            
+			// A single service is never wrapped in a block. The opening command goes to index 2,
+			// subindex 0, and its mode follows the first service only: writes open with
+			// StartUpload, reads with StartDownload.
+			if (blockParameter && servicelist.Count > 1)
+			{
+				switch (servicelist[0].Service)
+				{
+					case IOLinkServices.Write:
+						services.Enqueue(new WriteParameterService(2, 0, null, StartBlockCallback, new byte[] { (byte)BlockParameter.StartUpload }));
+						blockMode = BlockParameterState.StartUpload;
+						break;
+					case IOLinkServices.Read:
+                        services.Enqueue(new WriteParameterService(2, 0, null, StartBlockCallback, new byte[] { (byte)BlockParameter.StartDownload}));
+                        blockMode = BlockParameterState.StartDownload;
+                        break;
+					default:
+						// Any other service kind abandons the whole list without queuing anything.
+						return;
+				}
+			}
+
+			foreach (var service in servicelist)
+			{
+				services.Enqueue(service);
+			}
+            
+            // Parameter store is appended here only outside block mode. In block mode,
+            // StartBlockCallback queues it.
+            if (this._dataStorage && blockMode == BlockParameterState.NoBlock)
+			{
+				services.Enqueue(new WriteParameterService(2, 0, null, ParamStoreCallback, new byte[] { (byte)BlockParameter.ParStore }));
+			}
+
+            // The progress total is the queue length at this point, which excludes the closing
+            // block commands queued later.
+            retries = 0;
+			StartProgress();
+            Work();
+		}
+
+		public void Work(IIOLinkService service)
+		{
+			services.Enqueue(service);
+			retries = 0;
+			StartProgress();
+            Work();
+		}
+
+		private void Work()
+		{
+			if (device == null || !device.IsConnected)
+			{
+			    Connect();
+			}
+
+			if (services.Count == 0)
+			{
+				EndProgress();
+
+			    if (_bSharedConnect)
+			    {
+			        if (device is IOnlineDevice3 onlineDevice3)
+			        {
+						onlineDevice3.SharedDisconnect(_ConnectObject);
+					}
+			    }
+			    else
+			    {
+					device?.Disconnect();
+				}
+				return;
+			}
+			
+            var s = services.Peek();
+            var serv = device.CreateService(IOLinkServiceGroup, (int)s.Service);
+
+			// Header: module type (4 bytes), module instance (4), port (1) and a reserved zero
+			// byte, 10 bytes before the request body.
+			var dn = serv.AddDataTag(0, ContentAlignment.Align40);
+			dn.Write(Convert.ToUInt32(ModuleType));
+			dn.Write(Convert.ToUInt32(ModuleInstance));
+			dn.Write(Convert.ToByte(Port));
+			dn.Write((byte) 0); // reserved
+
+			GetService(s, dn);
+			dn.AlignWithFillByte(0);
+			device.BeginExecuteService(serv, MyParameterCallback, s);
+		}
+
+		public void GetService(IIOLinkService service, IDataNodeWriter dn)
+		{
+			if (service.Service == IOLinkServices.Result)
+			{
+                return;
+			}
+			// Body: index (2 bytes), subindex (1), length byte, then the data. Null or empty Data
+			// is sent as length 0, and Convert.ToByte throws OverflowException for data longer
+			// than 255 bytes.
+			dn.Write(Convert.ToUInt16(service.Index));
+			dn.Write(Convert.ToByte(service.Subindex));
+
+			if (service.Data != null && service.Data.Length > 0)
+			{
+				dn.Write(Convert.ToByte(service.Data.Length));
+				dn.Write(service.Data);
+			}
+			else
+			{
+				dn.Write(Convert.ToByte(0));
+			}
+		}
+
+		private void MyParameterCallback(IAsyncResult result)
+		{
+			if (!device.IsConnected)
+			{
+				EndProgress();
+				return;
+			}
+
+			var reader = device.EndExecuteService(result);
+
+			var service = (IIOLinkService)result.AsyncState;
+			
+			byte res = 0;
+			byte[] values = null;
+
+			try
+			{
+				foreach (var node in reader)
+				{
+					if (node.IsDataTag)
+					{
+						// Reply tag 0 holds the result byte, a length byte, then that many value
+						// bytes. values stays null when the length is 0.
+						if (node.TagId == 0)
+						{
+							res = node.ReadByte();
+							byte len = node.ReadByte();
+							if (len > 0)
+							{
+								values = node.ReadBytes(len);
+							}
+						}
+					}
+				}
+			}
+			catch (Exception e)
+			{
+				services.Clear();
+				EndProgress();
+				IOLinkMessage.PostMessage(Severity.Error, e.Message);
+				return;
+			}
+			CheckResult(service, res, values);
+		}
+
+		private void CheckResult(IIOLinkService r, byte res, byte[] values)
+		{
+			switch ((ServiceResult) res)
+			{
+				// These results leave the service at the queue head, so the next Work call resends
+				// it.
+				case ServiceResult.InvalidRequest:
+				case ServiceResult.Busy:
+					retries++;
+					if (retries > MAX_RETRIES)
+					{
+						services.Clear();
+                        EndProgress();
+						if (((ServiceResult) res) == ServiceResult.Busy)
+						{
+							IOLinkMessage.PostMessage(Severity.Error, string.Format(Strings.ParameterProgressTooManyRetries, MAX_RETRIES));
+						}
+						if (((ServiceResult)res) == ServiceResult.InvalidRequest)
+						{
+							IOLinkMessage.PostMessage(Severity.Error, Strings.ParameterInvalidRequest);
+						}
+						return;
+					}
+					BusyProgress();
+					Thread.Sleep(100);
+					break;
+
+				case ServiceResult.NotActive:
+					services.Clear();
+					EndProgress();
+					IOLinkMessage.PostMessage(Severity.Error, Strings.ParameterProgressNotActive);
+					break;
+
+                case ServiceResult.PLCNotRunning:
+                    services.Clear();
+                    EndProgress();
+                    IOLinkMessage.PostMessage(Severity.Error, Strings.ParameterPLCNotRunning);
+                    break;
+                
+				// Every other code, error codes included, is final and is delivered through the
+				// service callback.
+				default:
+					retries = 0;
+					services.Dequeue();
+					UpdateProgress();
+					// During a block, results are held back. The last queued service, the closing
+					// command, is invoked directly so EndBlockCallback can release them.
+					if (blockMode == BlockParameterState.Running && services.Count > 0)
+					{
+						blockResults.Add(new BlockResult(r.Callback, res, values));
+					}
+					else
+					{
+						r.Callback.Invoke((ParameterServiceResult) res, values);
+					}
+					break;
+			}
+			
+            
+			// Runs after every outcome. With an empty queue it ends progress and disconnects.
+			Work();
+		}
+
+		private void StartBlockCallback(ParameterServiceResult result, object sender, byte[] values)
+		{
+			switch (result)
+			{
+				case ParameterServiceResult.Success:
+					// A read block with storage sends Check and then closes with ParStore.
+					// Otherwise a read block closes with Check and a write block with Stop.
+					if (blockMode == BlockParameterState.StartDownload && this._dataStorage)
+					{
+						services.Enqueue(new WriteParameterService(2, 0, null, ParamStoreCallback, new byte[] { (byte)BlockParameter.Check }));
+						services.Enqueue(new WriteParameterService(2, 0, null, EndBlockCallback, new byte[] { (byte)BlockParameter.ParStore }));
+                    }
+                    else
+                    {
+                        services.Enqueue(new WriteParameterService(2, 0, null, EndBlockCallback, new byte[] { (byte)(blockMode==BlockParameterState.StartDownload ? BlockParameter.Check : BlockParameter.Stop) }));
+                    }
+                    // Set only after the opening command succeeded, so that command's own result
+                    // was delivered directly and not buffered.
+                    blockMode = BlockParameterState.Running;
+					break;
+
+				case ParameterServiceResult.Error:
+					// Also drops every parameter service still queued.
+					services.Clear();
+					blockMode = BlockParameterState.NoBlock;
+					IOLinkMessage.PostMessage(Severity.Error, Strings.BlockModeStartError);
+					if (parameterError != null)
+					{
+						parameterError.DisplayError(null, values);
+					}
+					break;
+			}
+		}
+
+		private void ParamStoreCallback(ParameterServiceResult result, object sender, byte[] values)
+		{
+			// nothing to do here...
+        }
+
+		private void EndBlockCallback(ParameterServiceResult result, object sender, byte[] values)
+		{
+			// Block state resets whatever the outcome.
+			blockMode = BlockParameterState.NoBlock;
+			switch (result)
+			{
+				case ParameterServiceResult.Success:
+					foreach (var res in blockResults)
+					{
+						res.callback.Invoke((ParameterServiceResult) res.res, res.values);
+					}
+					break;
+				case ParameterServiceResult.Error:
+					IOLinkMessage.PostMessage(Severity.Error, Strings.BlockModeFinishError);
+					if (parameterError != null)
+					{
+						parameterError.DisplayError(null, values);
+					}
+					break;
+			}
+			blockResults.Clear();
+		}
+
+		private void StartProgress()
+		{
+			progress = APEnvironment.Engine.StartLengthyOperation();
+			progress.Abortable = false;
+			progressCount = 0;
+			progressTotal = services.Count;
+			progress.NextTask(Strings.ParameterProgress, progressTotal, "");
+			IOLinkMessage.Clear();
+            APEnvironment.FrameForm.Cursor = Cursors.WaitCursor;;
+        }
+
+		private void BusyProgress()
+		{
+			if (progress != null)
+			{
+				progress.TaskProgress( 
+					string.Format(Strings.ParameterProgressBusy,retries, MAX_RETRIES), progressCount);
+			}
+		}
+
+		private void UpdateProgress()
+		{
+			if (progress != null)
+			{
+				// Pre-increment, so the first result shows "1/N".
+				progress.TaskProgress(string.Format("{0}/{1}", ++progressCount, progressTotal), progressCount);
+			}
+		}
+
+		private void EndProgress()
+		{
+			if (progress != null)
+			{
+				APEnvironment.FrameForm.Cursor = Cursors.Default;
+				progress.Finish();
+				progress = null;
+			}
+		}
+	}
+}

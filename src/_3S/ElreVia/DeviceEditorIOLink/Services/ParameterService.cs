@@ -1,0 +1,49 @@
+namespace _3S.ElreVia.DeviceEditorIOLink.Services
+{
+	/// <summary>
+	/// Describes one index/subindex request. The callback given to the handler adds the stored
+	/// Sender before forwarding the result.
+	/// </summary>
+	public class ParameterService : IIOLinkService
+	{
+		private readonly int index;
+		private readonly int subindex;
+        private readonly ParameterServiceCallback serviceCallback;
+
+		public IOLinkServices Service { get; set; }
+
+		public int Index
+		{
+			get { return index; }
+		}
+
+		public int Subindex
+		{
+			get { return subindex; }
+		}
+
+		public object Sender { get; set; }
+		public byte[] Data { get; set; }
+
+		public IIOLinkServiceCallback Callback
+		{
+			// Each read creates a new delegate, and every one is bound to Cb on this instance.
+			get { return new IIOLinkServiceCallback(Cb); }
+		}
+
+		public ParameterService(IOLinkServices service, int index, int subindex, object sender, ParameterServiceCallback callback)
+		{
+			Service = service;
+			this.index = index;
+			this.subindex = subindex;
+			Sender = sender;
+			this.serviceCallback = callback;
+            Data = null;
+		}
+
+		public void Cb(ParameterServiceResult result, byte[] values)
+		{
+			serviceCallback.Invoke(result, Sender, values);
+		}
+	}
+}
