@@ -1,4 +1,4 @@
-namespace _3S.ElreVia.DeviceEditorIOLink.Editor
+namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 {
 	/// <summary>
 	/// Starts at 1 so that 0, the field default, means none.

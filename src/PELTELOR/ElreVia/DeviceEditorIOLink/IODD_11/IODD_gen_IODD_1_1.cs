@@ -1,4 +1,4 @@
-namespace _3S.ElreVia.DeviceEditorIOLink.IODD_11 {
+namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11 {
 
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.io-link.com/IODD/2010/10", TypeName="EventDescTType")]

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace _3S.ElreVia.DeviceEditorIOLink {
+namespace PELTELOR.ElreVia.DeviceEditorIOLink {
     using System.Xml.Serialization;
 
     

@@ -1,5 +1,5 @@
 #pragma warning disable 1591
-namespace _3S.ElreVia.DeviceEditorIOLink.IODD_generic {
+namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_generic {
     
     
     

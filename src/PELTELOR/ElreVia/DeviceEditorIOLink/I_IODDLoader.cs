@@ -1,7 +1,7 @@
 using System.IO;
-using _3S.ElreVia.Utilities;
+using PELTELOR.ElreVia.Utilities;
 
-namespace _3S.ElreVia.DeviceEditorIOLink
+namespace PELTELOR.ElreVia.DeviceEditorIOLink
 {
 	/// <summary>
 	/// Reads a description and an additional language file from streams.

@@ -1,4 +1,4 @@
-namespace _3S.ElreVia.DeviceEditorIOLink.IODD_101 {
+namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_101 {
     
     
     /// <remarks/>

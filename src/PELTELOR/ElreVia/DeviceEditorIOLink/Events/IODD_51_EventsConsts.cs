@@ -1,6 +1,6 @@
 using System;
 
-namespace _3S.ElreVia.DeviceEditorIOLink.Events
+namespace PELTELOR.ElreVia.DeviceEditorIOLink.Events
 {
 	/// <summary>
 	/// Each Mask selects its field's bits; AND the byte with Mask, then compare with the members.

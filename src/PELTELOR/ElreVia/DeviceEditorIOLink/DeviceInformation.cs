@@ -2,25 +2,25 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
-using _3S.ElreVia;
-using _3S.ElreVia.Core;
-using _3S.ElreVia.Core.Object;
-using _3S.ElreVia.Core.Application;
-using _3S.ElreVia.Core.Components;
+using PELTELOR.ElreVia;
+using PELTELOR.ElreVia.Core;
+using PELTELOR.ElreVia.Core.Object;
+using PELTELOR.ElreVia.Core.Application;
+using PELTELOR.ElreVia.Core.Components;
 
 
-using _3S.ElreVia.OnlineAPI;
-using _3S.ElreVia.DeviceEditorIOLink;
-using _3S.ElreVia.EngineAPI;
-using _3S.ElreVia.DeviceObjectAPI;
+using PELTELOR.ElreVia.OnlineAPI;
+using PELTELOR.ElreVia.DeviceEditorIOLink;
+using PELTELOR.ElreVia.EngineAPI;
+using PELTELOR.ElreVia.DeviceObjectAPI;
 
-using _3S.ElreVia.SettingsAPI;
-using _3S.ElreVia.Online;
-using _3S.ElreVia.Core.Device;
-using _3S.ElreVia.DeviceEditor;
-using _3S.ElreVia.Utilities;
+using PELTELOR.ElreVia.SettingsAPI;
+using PELTELOR.ElreVia.Online;
+using PELTELOR.ElreVia.Core.Device;
+using PELTELOR.ElreVia.DeviceEditor;
+using PELTELOR.ElreVia.Utilities;
 
-namespace _3S.ElreVia.DeviceEditorIOLink
+namespace PELTELOR.ElreVia.DeviceEditorIOLink
 {
 	/// <summary>
 	/// This TypeGuid identifies the page factory to the platform, so changing it unregisters the
@@ -32,13 +32,13 @@ namespace _3S.ElreVia.DeviceEditorIOLink
 
 		#region IAppearancePageFactory Members
 
-		public int ShowEditor(int nProjectHandle, System.Guid objectGuid, _3S.ElreVia.DeviceObject.IConnector connector, _3S.ElreVia.DeviceEditor.IEditorPage page, out bool bShowEditor)
+		public int ShowEditor(int nProjectHandle, System.Guid objectGuid, PELTELOR.ElreVia.DeviceObject.IConnector connector, PELTELOR.ElreVia.DeviceEditor.IEditorPage page, out bool bShowEditor)
 		{
 			// The out flag must be set on every path, so it starts false and is set true only for
 			// IO-Link device pages.
 			bShowEditor = false;
-			if (page is _3S.ElreVia.DeviceEditor.IEditorPageAppearance &&
-				(page as _3S.ElreVia.DeviceEditor.IEditorPageAppearance).PageIdentifier == "DeviceInformation")
+			if (page is PELTELOR.ElreVia.DeviceEditor.IEditorPageAppearance &&
+				(page as PELTELOR.ElreVia.DeviceEditor.IEditorPageAppearance).PageIdentifier == "DeviceInformation")
 			{
 				// Only the IODD 1.0.1 and 1.1 device types get the information page. SIO devices
 				// and masters fall through to -1.
@@ -212,7 +212,7 @@ namespace _3S.ElreVia.DeviceEditorIOLink
 	/// stores and looks up, so they must stay fixed.
 	/// </summary>
 	[TypeGuid("{d3bc7a03-99cc-4446-9d8f-d1f6fc03eb5e}")]
-	public class IOLinkCategory : _3S.ElreVia.DeviceObject.IDeviceCategory
+	public class IOLinkCategory : PELTELOR.ElreVia.DeviceObject.IDeviceCategory
 	{
 		#region IDeviceCategory Members
 
@@ -226,14 +226,14 @@ namespace _3S.ElreVia.DeviceEditorIOLink
 			get { return new Guid("8c798324-0957-4afd-8dd6-8d2d0752322d"); ; }
 		}
 
-		string _3S.ElreVia.DeviceObject.IDeviceCategory.Name
+		string PELTELOR.ElreVia.DeviceObject.IDeviceCategory.Name
 		{
-			get { return _3S.ElreVia.DeviceEditorIOLink.Resources.Strings.IOLink_Master; }
+			get { return PELTELOR.ElreVia.DeviceEditorIOLink.Resources.Strings.IOLink_Master; }
 		}
 
 		public string Description
 		{
-			get { return _3S.ElreVia.DeviceEditorIOLink.Resources.Strings.IOLink_Master; }
+			get { return PELTELOR.ElreVia.DeviceEditorIOLink.Resources.Strings.IOLink_Master; }
 		}
 
 		public System.Drawing.Icon LargeIcon
@@ -260,7 +260,7 @@ namespace _3S.ElreVia.DeviceEditorIOLink
 	/// parent GUID by the IODD and SIO categories, so the two values must change together.
 	/// </summary>
 	[TypeGuid("{1BB76EB1-E7AB-46A8-9E5D-FB1D71A79264}")]
-	public class IOLinkDeviceCategory : _3S.ElreVia.DeviceObject.IDeviceCategory
+	public class IOLinkDeviceCategory : PELTELOR.ElreVia.DeviceObject.IDeviceCategory
 	{
 		#region IDeviceCategory Members
 
@@ -274,14 +274,14 @@ namespace _3S.ElreVia.DeviceEditorIOLink
 			get { return new Guid("8c798324-0957-4afd-8dd6-8d2d0752322d"); ; }
 		}
 
-		string _3S.ElreVia.DeviceObject.IDeviceCategory.Name
+		string PELTELOR.ElreVia.DeviceObject.IDeviceCategory.Name
 		{
-			get { return _3S.ElreVia.DeviceEditorIOLink.Resources.Strings.IOLink_Devices; }
+			get { return PELTELOR.ElreVia.DeviceEditorIOLink.Resources.Strings.IOLink_Devices; }
 		}
 
 		public string Description
 		{
-			get { return _3S.ElreVia.DeviceEditorIOLink.Resources.Strings.IOLink_Devices; }
+			get { return PELTELOR.ElreVia.DeviceEditorIOLink.Resources.Strings.IOLink_Devices; }
 		}
 
 		public System.Drawing.Icon LargeIcon
@@ -310,7 +310,7 @@ namespace _3S.ElreVia.DeviceEditorIOLink
 	#region IODDCategory
 
 	[TypeGuid("{bb5c045b-4797-4cf2-be21-cb0197cebe88}")]
-	public class IODD_101_DeviceCategory : _3S.ElreVia.DeviceObject.IDeviceCategory
+	public class IODD_101_DeviceCategory : PELTELOR.ElreVia.DeviceObject.IDeviceCategory
 	{
 		#region IDeviceCategory Members
 
@@ -326,14 +326,14 @@ namespace _3S.ElreVia.DeviceEditorIOLink
 			get { return new Guid("1BB76EB1-E7AB-46A8-9E5D-FB1D71A79264"); ; }
 		}
 
-		string _3S.ElreVia.DeviceObject.IDeviceCategory.Name
+		string PELTELOR.ElreVia.DeviceObject.IDeviceCategory.Name
 		{
-			get { return _3S.ElreVia.DeviceEditorIOLink.Resources.Strings.IODD_101; }
+			get { return PELTELOR.ElreVia.DeviceEditorIOLink.Resources.Strings.IODD_101; }
 		}
 
 		public string Description
 		{
-			get { return _3S.ElreVia.DeviceEditorIOLink.Resources.Strings.IODD_101; }
+			get { return PELTELOR.ElreVia.DeviceEditorIOLink.Resources.Strings.IODD_101; }
 		}
 
 		public System.Drawing.Icon LargeIcon
@@ -356,7 +356,7 @@ namespace _3S.ElreVia.DeviceEditorIOLink
 	}
 
 	[TypeGuid("{db701bcd-42db-4080-a7cb-8e7d06501c16}")]
-	public class IODD_11_DeviceCategory : _3S.ElreVia.DeviceObject.IDeviceCategory
+	public class IODD_11_DeviceCategory : PELTELOR.ElreVia.DeviceObject.IDeviceCategory
 	{
 		#region IDeviceCategory Members
 
@@ -372,14 +372,14 @@ namespace _3S.ElreVia.DeviceEditorIOLink
 			get { return new Guid("1BB76EB1-E7AB-46A8-9E5D-FB1D71A79264"); ; }
 		}
 
-		string _3S.ElreVia.DeviceObject.IDeviceCategory.Name
+		string PELTELOR.ElreVia.DeviceObject.IDeviceCategory.Name
 		{
-			get { return _3S.ElreVia.DeviceEditorIOLink.Resources.Strings.IODD_11; }
+			get { return PELTELOR.ElreVia.DeviceEditorIOLink.Resources.Strings.IODD_11; }
 		}
 
 		public string Description
 		{
-			get { return _3S.ElreVia.DeviceEditorIOLink.Resources.Strings.IODD_11; }
+			get { return PELTELOR.ElreVia.DeviceEditorIOLink.Resources.Strings.IODD_11; }
 		}
 
 		public System.Drawing.Icon LargeIcon
@@ -406,7 +406,7 @@ namespace _3S.ElreVia.DeviceEditorIOLink
 	#region GenericModuleCategory
 
 	[TypeGuid("{7d966650-d002-4def-869e-8f9c448e2162}")]
-	public class IOLINK_SIO_DeviceCategory : _3S.ElreVia.DeviceObject.IDeviceCategory
+	public class IOLINK_SIO_DeviceCategory : PELTELOR.ElreVia.DeviceObject.IDeviceCategory
 	{
 		#region IDeviceCategory Members
 
@@ -422,14 +422,14 @@ namespace _3S.ElreVia.DeviceEditorIOLink
 			get { return new Guid("1BB76EB1-E7AB-46A8-9E5D-FB1D71A79264"); ; }
 		}
 
-		string _3S.ElreVia.DeviceObject.IDeviceCategory.Name
+		string PELTELOR.ElreVia.DeviceObject.IDeviceCategory.Name
 		{
-			get { return _3S.ElreVia.DeviceEditorIOLink.Resources.Strings.SIO; }
+			get { return PELTELOR.ElreVia.DeviceEditorIOLink.Resources.Strings.SIO; }
 		}
 
 		public string Description
 		{
-			get { return _3S.ElreVia.DeviceEditorIOLink.Resources.Strings.SIODesc; }
+			get { return PELTELOR.ElreVia.DeviceEditorIOLink.Resources.Strings.SIODesc; }
 		}
 
 		public System.Drawing.Icon LargeIcon

@@ -1,4 +1,4 @@
-namespace _3S.ElreVia.DeviceEditorIOLink.Services
+namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 {
 	/// <summary>
 	/// Describes one index/subindex request. The callback given to the handler adds the stored

@@ -1,21 +1,21 @@
 using System;
-using _3S.ElreVia.DeviceScan;
+using PELTELOR.ElreVia.DeviceScan;
 using System.Collections.Generic;
-using _3S.ElreVia.DeviceObject;
-using _3S.ElreVia.Core.Objects;
-using _3S.ElreVia.Core;
-using _3S.ElreVia.DeviceEditorIOLink.Resources;
-using _3S.ElreVia.Core.Messages;
-using _3S.ElreVia.Core.Components;
-using Online = _3S.ElreVia.Core.Online;
+using PELTELOR.ElreVia.DeviceObject;
+using PELTELOR.ElreVia.Core.Objects;
+using PELTELOR.ElreVia.Core;
+using PELTELOR.ElreVia.DeviceEditorIOLink.Resources;
+using PELTELOR.ElreVia.Core.Messages;
+using PELTELOR.ElreVia.Core.Components;
+using Online = PELTELOR.ElreVia.Core.Online;
 using System.Windows.Forms;
-using _3S.ElreVia.Core.Device;
-using _3S.ElreVia.DeviceEditorIOLink.Services;
-using _3S.ElreVia.Core.Online;
+using PELTELOR.ElreVia.Core.Device;
+using PELTELOR.ElreVia.DeviceEditorIOLink.Services;
+using PELTELOR.ElreVia.Core.Online;
 
-namespace _3S.ElreVia.DeviceEditorIOLink
+namespace PELTELOR.ElreVia.DeviceEditorIOLink
 {
-	using DIL = _3S.ElreVia.DeviceEditorIOLink;
+	using DIL = PELTELOR.ElreVia.DeviceEditorIOLink;
 
 	 [TypeGuid("{CA1FF67B-541D-4074-9A2A-AC29A5237D93}")]
 	 internal class ScanFactory : IDeviceScannerFactory

@@ -1,10 +1,10 @@
 using System;
-using _3S.ElreVia.Core.Device;
-using _3S.ElreVia.Core.TargetSettings;
-using _3S.ElreVia.DeviceObject;
-using _3S.ElreVia.Utilities;
+using PELTELOR.ElreVia.Core.Device;
+using PELTELOR.ElreVia.Core.TargetSettings;
+using PELTELOR.ElreVia.DeviceObject;
+using PELTELOR.ElreVia.Utilities;
 
-namespace _3S.ElreVia.DeviceEditorIOLink.Services
+namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 {
     /// <summary>
     /// Reads settings from the "online" section of a device's target settings. A missing level

@@ -1,16 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Threading;
-using _3S.ElreVia.Core;
-using _3S.ElreVia.Core.Device;
-using _3S.ElreVia.Core.Messages;
-using _3S.ElreVia.Core.Objects;
-using _3S.ElreVia.Core.Online;
-using _3S.ElreVia.DeviceObject;
-using _3S.ElreVia.DeviceEditorIOLink.Messages;
-using _3S.ElreVia.DeviceEditorIOLink.Resources;
+using PELTELOR.ElreVia.Core;
+using PELTELOR.ElreVia.Core.Device;
+using PELTELOR.ElreVia.Core.Messages;
+using PELTELOR.ElreVia.Core.Objects;
+using PELTELOR.ElreVia.Core.Online;
+using PELTELOR.ElreVia.DeviceObject;
+using PELTELOR.ElreVia.DeviceEditorIOLink.Messages;
+using PELTELOR.ElreVia.DeviceEditorIOLink.Resources;
 
-namespace _3S.ElreVia.DeviceEditorIOLink.Services
+namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 {
 	using System.Windows.Forms;
 

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 
-using _3S.ElreVia.DeviceEditorIOLink.IODD_generic;
+using PELTELOR.ElreVia.DeviceEditorIOLink.IODD_generic;
 
-namespace _3S.ElreVia.DeviceEditorIOLink.Editor
+namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 {
 	/// <summary>
 	/// Konvertierung von IODD ProcessDataItem in Ausgabestruktur
@@ -15,7 +15,7 @@ namespace _3S.ElreVia.DeviceEditorIOLink.Editor
 		/// <summary>
 		/// A null pdItem leaves ParameterList empty and ParameterSection null.
 		/// </summary>
-		public ProcessDataConverter(IODDTools ioddTools, _3S.ElreVia.DeviceEditorIOLink.IODD_generic.ProcessDataItemT pdItem)
+		public ProcessDataConverter(IODDTools ioddTools, PELTELOR.ElreVia.DeviceEditorIOLink.IODD_generic.ProcessDataItemT pdItem)
 		{
 			ParameterList = new List<RichSimpleDatatype>();
 

@@ -1,4 +1,4 @@
-namespace _3S.ElreVia.DeviceEditorIOLink {
+namespace PELTELOR.ElreVia.DeviceEditorIOLink {
     using System.Xml.Serialization;
     using System.Collections.Generic;
 

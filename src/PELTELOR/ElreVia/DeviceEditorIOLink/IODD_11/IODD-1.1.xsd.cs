@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace _3S.ElreVia.DeviceEditorIOLink.IODD_11 {
+namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11 {
     using System.Xml.Serialization;
     using System;
     using System.Diagnostics;

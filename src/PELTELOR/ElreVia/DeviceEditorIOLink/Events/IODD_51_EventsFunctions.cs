@@ -1,11 +1,11 @@
 using System.Collections.Generic;
 
-namespace _3S.ElreVia.DeviceEditorIOLink.Events
+namespace PELTELOR.ElreVia.DeviceEditorIOLink.Events
 {
 	/// <summary>
 	/// Receives the read outcome together with the logger entries obtained.
 	/// </summary>
-	public delegate void EventHistoryReadCallback(EventHistoryReadResult result, List<_3S.ElreVia.Core.Online.ILoggerEntries> data);
+	public delegate void EventHistoryReadCallback(EventHistoryReadResult result, List<PELTELOR.ElreVia.Core.Online.ILoggerEntries> data);
 
 	public enum EventHistoryReadResult
 	{
