@@ -5,8 +5,6 @@ namespace PELTELOR.ElreVia.Core
     public interface IWinFormWrapper { System.Windows.Forms.Cursor Cursor { get; set; } }
     public interface IEngine { }
 }
-namespace PELTELOR.ElreVia.Core.Online { public interface IOnlineManager { } }
-namespace PELTELOR.ElreVia.Online { public interface IOnlineManager : Core.Online.IOnlineManager { } }
 namespace PELTELOR.ElreVia.Core.Objects { public interface IObjectManager8 { } }
 namespace PELTELOR.ElreVia.Objects { public interface IObjectManager8 : Core.Objects.IObjectManager8 { } }
 namespace PELTELOR.ElreVia.Core.LanguageModel { public interface ILanguageModelManager6 { } }
