@@ -94,7 +94,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
             // Results other than the three listed are ignored.
             switch (result)
             {
-                case ParameterServiceResult.Success:
+                case ParameterServiceResult.ReadOk:
                     this.setReadValues(values);
                     break;
                 case ParameterServiceResult.GeneralError:

@@ -634,7 +634,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 
         private void readCallback(ParameterServiceResult result, object sender, byte[] values)
         {
-            if (result == ParameterServiceResult.Success)
+            if (result == ParameterServiceResult.ReadOk)
             {
                 // Successes from non-VariableInstance senders or with null values are ignored.
                 // With online values active, the value goes to the online raw value and its change
@@ -667,7 +667,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
             // addition.
             if (sender is VariableInstance)
                 (sender as VariableInstance).OnlineValueChanged = false;
-            if (result == ParameterServiceResult.Error)
+            if (result == ParameterServiceResult.WriteError)
                 environment.ParameterError.DisplayError(sender, values);
         }
 

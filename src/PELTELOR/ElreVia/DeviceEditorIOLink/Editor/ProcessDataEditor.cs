@@ -176,7 +176,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 		//if asnyc read service is finsihed this method will be called
 		//check the result and set the process data in the connector
 		{
-			if (result == ParameterServiceResult.Exec_ok)
+			if (result == ParameterServiceResult.ReadOk)
 			{
 				if (!(sender is VariableInstance))
 					return;
@@ -235,7 +235,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 					refreshList();
 			}
 			else
-				environment.ParameterError.DisplayError((ParameterService)sender, values);
+				environment.ParameterError.DisplayError(sender, values);
 		}
 		
 		protected override void Dispose( bool disposing )

@@ -2,15 +2,12 @@ using PELTELOR.ElreVia.Core.Online;
 
 namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 {
-    public interface IIOLinkService
+    public partial interface IIOLinkService
     {
-        IOLinkServices Service { get; }
         /// <summary>
         /// Writes this service's request into the given data node.
         /// </summary>
         void GetService(IDataNodeWriter dn);
-
-        IIOLinkServiceCallback Callback { get; }
     }
 
     /// <summary>
@@ -19,18 +16,38 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
     /// </summary>
     public delegate void IIOLinkServiceCallback(byte result, byte[] values);
 
+    /// <summary>
+    /// The service id of a request in service group 22. Its value goes on the wire, as do the
+    /// values of ParameterServiceResult and ServiceResult: the device side must use the same.
+    /// </summary>
     public enum IOLinkServices
     {
         ReadCommand,
         WriteCommand,
-        Reset
+        Reset,
+        /// <summary>
+        /// Fetches a result; the request carries only the header, no index, subindex or data.
+        /// </summary>
+        Result
     }
 
+    /// <summary>
+    /// The result byte of a reply. A read or write the device rejects carries the IO-Link error
+    /// code (code, additional code) as its values.
+    /// </summary>
     public enum ParameterServiceResult
     {
         ReadOk,
         ReadError,
         WriteOk,
-        WriteError
+        WriteError,
+        /// <summary>
+        /// The master could not carry out the request.
+        /// </summary>
+        GeneralError,
+        /// <summary>
+        /// No IO-Link master answers at the request's module address.
+        /// </summary>
+        UnknownMaster
     }
 }

@@ -5,7 +5,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 	/// <summary>
 	/// Represents an IOLink service.
 	/// </summary>
-	interface IIOLinkService
+	partial interface IIOLinkService
 	{
 		/// <summary>
 		/// Gets the service type of the service.

@@ -127,18 +127,18 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 			this._dataStorage = dataStorage;
             
 			// A single service is never wrapped in a block. The opening command goes to index 2,
-			// subindex 0, and its mode follows the first service only: writes open with
-			// StartUpload, reads with StartDownload.
+			// subindex 0, and its mode follows the first service only: reads open with
+			// ParamUploadStart, writes with ParamDownloadStart.
 			if (blockParameter && servicelist.Count > 1)
 			{
 				switch (servicelist[0].Service)
 				{
-					case IOLinkServices.Write:
-						services.Enqueue(new WriteParameterService(2, 0, null, StartBlockCallback, new byte[] { (byte)BlockParameter.StartUpload }));
+					case IOLinkServices.ReadCommand:
+						services.Enqueue(new WriteParameterService(2, 0, null, StartBlockCallback, new byte[] { (byte)SystemCommands.ParamUploadStart }));
 						blockMode = BlockParameterState.StartUpload;
 						break;
-					case IOLinkServices.Read:
-                        services.Enqueue(new WriteParameterService(2, 0, null, StartBlockCallback, new byte[] { (byte)BlockParameter.StartDownload}));
+					case IOLinkServices.WriteCommand:
+                        services.Enqueue(new WriteParameterService(2, 0, null, StartBlockCallback, new byte[] { (byte)SystemCommands.ParamDownloadStart}));
                         blockMode = BlockParameterState.StartDownload;
                         break;
 					default:
@@ -156,7 +156,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
             // StartBlockCallback queues it.
             if (this._dataStorage && blockMode == BlockParameterState.NoBlock)
 			{
-				services.Enqueue(new WriteParameterService(2, 0, null, ParamStoreCallback, new byte[] { (byte)BlockParameter.ParStore }));
+				services.Enqueue(new WriteParameterService(2, 0, null, ParamStoreCallback, new byte[] { (byte)SystemCommands.ParamDownloadStore }));
 			}
 
             // The progress total is the queue length at this point, which excludes the closing
@@ -221,21 +221,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 			{
                 return;
 			}
-			// Body: index (2 bytes), subindex (1), length byte, then the data. Null or empty Data
-			// is sent as length 0, and Convert.ToByte throws OverflowException for data longer
-			// than 255 bytes.
-			dn.Write(Convert.ToUInt16(service.Index));
-			dn.Write(Convert.ToByte(service.Subindex));
-
-			if (service.Data != null && service.Data.Length > 0)
-			{
-				dn.Write(Convert.ToByte(service.Data.Length));
-				dn.Write(service.Data);
-			}
-			else
-			{
-				dn.Write(Convert.ToByte(0));
-			}
+			service.GetService(dn);
 		}
 
 		private void MyParameterCallback(IAsyncResult result)
@@ -336,7 +322,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 					}
 					else
 					{
-						r.Callback.Invoke((ParameterServiceResult) res, values);
+						r.Callback.Invoke(res, values);
 					}
 					break;
 			}
@@ -350,24 +336,25 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 		{
 			switch (result)
 			{
-				case ParameterServiceResult.Success:
-					// A read block with storage sends Check and then closes with ParStore.
-					// Otherwise a read block closes with Check and a write block with Stop.
+				case ParameterServiceResult.WriteOk:
+					// A write block with storage sends ParamDownloadEnd and then closes with
+					// ParamDownloadStore. Otherwise a write block closes with ParamDownloadEnd and a
+					// read block with ParamUploadEnd.
 					if (blockMode == BlockParameterState.StartDownload && this._dataStorage)
 					{
-						services.Enqueue(new WriteParameterService(2, 0, null, ParamStoreCallback, new byte[] { (byte)BlockParameter.Check }));
-						services.Enqueue(new WriteParameterService(2, 0, null, EndBlockCallback, new byte[] { (byte)BlockParameter.ParStore }));
+						services.Enqueue(new WriteParameterService(2, 0, null, ParamStoreCallback, new byte[] { (byte)SystemCommands.ParamDownloadEnd }));
+						services.Enqueue(new WriteParameterService(2, 0, null, EndBlockCallback, new byte[] { (byte)SystemCommands.ParamDownloadStore }));
                     }
                     else
                     {
-                        services.Enqueue(new WriteParameterService(2, 0, null, EndBlockCallback, new byte[] { (byte)(blockMode==BlockParameterState.StartDownload ? BlockParameter.Check : BlockParameter.Stop) }));
+                        services.Enqueue(new WriteParameterService(2, 0, null, EndBlockCallback, new byte[] { (byte)(blockMode==BlockParameterState.StartDownload ? SystemCommands.ParamDownloadEnd : SystemCommands.ParamUploadEnd) }));
                     }
                     // Set only after the opening command succeeded, so that command's own result
                     // was delivered directly and not buffered.
                     blockMode = BlockParameterState.Running;
 					break;
 
-				case ParameterServiceResult.Error:
+				case ParameterServiceResult.WriteError:
 					// Also drops every parameter service still queued.
 					services.Clear();
 					blockMode = BlockParameterState.NoBlock;
@@ -391,13 +378,13 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 			blockMode = BlockParameterState.NoBlock;
 			switch (result)
 			{
-				case ParameterServiceResult.Success:
+				case ParameterServiceResult.WriteOk:
 					foreach (var res in blockResults)
 					{
-						res.callback.Invoke((ParameterServiceResult) res.res, res.values);
+						res.callback.Invoke(res.res, res.values);
 					}
 					break;
-				case ParameterServiceResult.Error:
+				case ParameterServiceResult.WriteError:
 					IOLinkMessage.PostMessage(Severity.Error, Strings.BlockModeFinishError);
 					if (parameterError != null)
 					{

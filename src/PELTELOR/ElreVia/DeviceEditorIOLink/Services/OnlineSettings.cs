@@ -69,10 +69,10 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 
         internal static ITargetSetting GetOnlineSetting(string stSettingToGet, IDeviceObject dev)
         {
-            // Each missing level (settings list, device entry, section, setting) yields null
+            // Each missing level (settings list, device, device entry, section, setting) yields null
             // instead of throwing.
             ITargetSettingsList setlist = APEnvironment.TargetSettingsMgr.Settings;
-            if (setlist == null)
+            if (setlist == null || dev == null)
             {
                 return null;
             }

@@ -1,3 +1,5 @@
+using PELTELOR.ElreVia.Core.Online;
+
 namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 {
 	/// <summary>
@@ -41,9 +43,28 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
             Data = null;
 		}
 
-		public void Cb(ParameterServiceResult result, byte[] values)
+		public void Cb(byte result, byte[] values)
 		{
-			serviceCallback.Invoke(result, Sender, values);
+			serviceCallback.Invoke((ParameterServiceResult)result, Sender, values);
+		}
+
+		public void GetService(IDataNodeWriter dn)
+		{
+			// Body: index (2 bytes), subindex (1), length byte, then the data. Null or empty Data
+			// is sent as length 0, and Convert.ToByte throws OverflowException for data longer
+			// than 255 bytes.
+			dn.Write(System.Convert.ToUInt16(Index));
+			dn.Write(System.Convert.ToByte(Subindex));
+
+			if (Data != null && Data.Length > 0)
+			{
+				dn.Write(System.Convert.ToByte(Data.Length));
+				dn.Write(Data);
+			}
+			else
+			{
+				dn.Write(System.Convert.ToByte(0));
+			}
 		}
 	}
 }

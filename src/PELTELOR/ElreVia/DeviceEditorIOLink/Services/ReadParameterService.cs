@@ -81,7 +81,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 		/// <param name="sender">Sender</param>
 		/// <param name="callback">Callback</param>
 		public ReadParameterService(int index, int subindex, object sender, ParameterServiceCallback callback)
-			: base(IOLinkServices.ReadParameter, index, subindex, sender, callback)
+			: base(IOLinkServices.ReadCommand, index, subindex, sender, callback)
 		{
 		}
 	}

@@ -1,4 +1,5 @@
 using System;
+using PELTELOR.ElreVia.Core.Online;
 
 namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 {
@@ -57,6 +58,16 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 		public int Subindex
 		{
 			get { return 0;}
+		}
+
+		/// <summary>
+		/// Writes index 0, subindex 0 and length 0: a reset carries no parameter.
+		/// </summary>
+		public void GetService(IDataNodeWriter dn)
+		{
+			dn.Write((ushort)Index);
+			dn.Write((byte)Subindex);
+			dn.Write((byte)0);
 		}
 
 		/// <summary>

@@ -84,7 +84,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 		/// <param name="callback">Callback</param>
 		/// <param name="values">Data</param>
 		public WriteParameterService(int index, int subindex, object sender, ParameterServiceCallback callback, byte[] values)
-			: base(IOLinkServices.WriteParameter, index, subindex, sender, callback)
+			: base(IOLinkServices.WriteCommand, index, subindex, sender, callback)
 		{
 			// Only write services fill Data before sending. For reads, Data holds what the device
 			// returned.
