@@ -1,6 +1,7 @@
 // Stand-in for the IDE's start-up (PELTELOR.ElreVia SDK): registers the stand-in services with the
 // component model, as the IDE does before it loads a plug-in.
 using PELTELOR.ElreVia.Core.Messages;
+using PELTELOR.ElreVia.Core.Online;
 
 namespace PELTELOR.ElreVia.ComponentModel
 {
@@ -10,6 +11,7 @@ namespace PELTELOR.ElreVia.ComponentModel
 
         public static MessageService MessageService { get; } = new MessageService();
         public static MessageStorage MessageStorage { get; } = new MessageStorage();
+        public static OnlineManager OnlineManager { get; } = new OnlineManager();
 
         public static void Start()
         {
@@ -19,6 +21,7 @@ namespace PELTELOR.ElreVia.ComponentModel
             ComponentContainer c = ComponentContainer.Instance;
             c.Register(MessageService, typeof(IMessageServiceWithKeys));
             c.Register(MessageStorage, typeof(IMessageStorage));
+            c.Register(OnlineManager, typeof(Online.IOnlineManager));
         }
     }
 }
