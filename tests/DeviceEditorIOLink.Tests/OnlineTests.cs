@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using PELTELOR.ElreVia.ComponentModel;
+using PELTELOR.ElreVia.Core.Online;
+using PELTELOR.ElreVia.DeviceEditorIOLink;
+using PELTELOR.ElreVia.DeviceEditorIOLink.Resources;
+using PELTELOR.ElreVia.DeviceEditorIOLink.Services;
+using PELTELOR.ElreVia.DeviceObject;
+using Xunit;
+
+namespace DeviceEditorIOLink.Tests
+{
+    /// <summary>Parameter services through IOLinkServiceHandler to a simulated IO-Link device.</summary>
+    public class OnlineTests
+    {
+        readonly List<string> results = new List<string>();
+        readonly IOLinkServiceHandler handler = new IOLinkServiceHandler(new ParameterErrorHandler(null)) { Port = 1, ModuleInstance = 7 };
+        readonly SimulatedPlc plc;
+        readonly SimulatedIOLinkDevice device;
+
+        public OnlineTests()
+        {
+            TestHost.Start();
+            StandIn.MessageStorage.Messages.Clear();
+            plc = StandIn.OnlineManager.Plc(((IDeviceManager10)APEnvironment.DeviceMgr).GetPlcDevice(handler.ProjectHandle, handler.ObjectGuid).ObjectGuid);
+            device = plc.Attach(1, 0x1234, 0x56789A, "DEV-1", 0x83, 0x08);
+            device.Define(0x40, new byte[] { 1, 2 }, false, 1, 1);
+            device.Define(0x41, new byte[] { 3 });
+        }
+
+        ParameterServiceCallback Record(string name)
+        {
+            return (result, sender, values) => results.Add(name + " " + result + " " + (values == null ? "" : BitConverter.ToString(values)));
+        }
+
+        static string LastMessage() { return StandIn.MessageStorage.Messages.Last().Value.Text; }
+
+        [Fact]
+        public void IsduErrorReplyShowsTheErrorCodeText()
+        {
+            var errors = new ParameterErrorHandler(null);
+            handler.Work(new ReadParameterService(0x55, 0, null, (result, sender, values) =>
+            {
+                results.Add(result.ToString());
+                errors.DisplayError(sender, values);
+            }));
+
+            Assert.Equal(new[] { "ReadError" }, results);
+            Assert.Contains("Index not available", LastMessage());
+        }
+
+        [Fact]
+        public void BusyRepliesAreRetriedThenGivenUp()
+        {
+            device.BusyReplies = 3;
+            handler.Work(new ReadParameterService(0x13, 0, null, Record("id")));
+            Assert.Equal(new[] { "id ReadOk 44-45-56-2D-31" }, results);
+
+            device.BusyReplies = 1000;
+            handler.Work(new ReadParameterService(0x13, 0, null, Record("id")));
+            Assert.Single(results);
+            Assert.Equal(string.Format(Strings.ParameterProgressTooManyRetries, 200), LastMessage());
+            Assert.True(handler.Done);
+        }
+
+        [Fact]
+        public void FailedBlockStartDropsTheQueuedServices()
+        {
+            device.BlockParameter = false;
+            handler.Work(new List<IIOLinkService>
+            {
+                new WriteParameterService(0x40, 0, null, Record("a"), new byte[] { 9, 9 }),
+                new WriteParameterService(0x41, 0, null, Record("b"), new byte[] { 9 }),
+            }, true, false);
+
+            Assert.Empty(results);
+            Assert.True(handler.Done);
+            Assert.Equal(new byte[] { 1, 2 }, device[0x40]);
+            Assert.Contains("Function not available", LastMessage());
+        }
+
+        [Fact]
+        public void BlockWriteWithDataStorageIsReadBack()
+        {
+            handler.Work(new List<IIOLinkService>
+            {
+                new WriteParameterService(0x40, 0, null, Record("w40"), new byte[] { 5, 6 }),
+                new WriteParameterService(0x41, 0, null, Record("w41"), new byte[] { 7 }),
+            }, true, true);
+            handler.Work(new List<IIOLinkService>
+            {
+                new ReadParameterService(0x40, 2, null, Record("r40")),
+                new ReadParameterService(0x41, 0, null, Record("r41")),
+            }, true, false);
+
+            Assert.Equal(new[] { "w40 WriteOk ", "w41 WriteOk ", "r40 ReadOk 06", "r41 ReadOk 07" }, results);
+            // Download start, end and store for the writes; upload start and end for the reads.
+            plc.Connect();
+            Assert.Equal(new[] { "6147", "6148", "65425", "6145", "6146" }, plc.ReadLogger()
+                .Where(e => e.ErrorID == handler.ModuleInstance).Select(e => e.Info.Substring(e.Info.LastIndexOf('=') + 1)));
+        }
+    }
+}
