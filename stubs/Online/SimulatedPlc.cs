@@ -104,22 +104,22 @@ namespace PELTELOR.ElreVia.Core.Online
                 device.Reset();
                 return Answer(0);
             }
+            if (request.ServiceId != ReadCommand && request.ServiceId != WriteCommand)
+                return Answer(GeneralError);
             if (r.Length < 14 || r.Length < 14 + r[13])
                 return Answer(InvalidRequest);
             int index = r[10] | r[11] << 8;
             var data = new byte[r[13]];
             Array.Copy(r, 14, data, 0, data.Length);
-            ushort error;
-            switch (request.ServiceId)
+            if (request.ServiceId == ReadCommand)
             {
-                case ReadCommand:
-                    error = device.Read(index, r[12], out data);
-                    return error == 0 ? Answer(ReadOk, data) : Answer(ReadError, (byte)(error >> 8), (byte)error);
-                case WriteCommand:
-                    error = device.Write(index, r[12], data);
-                    return error == 0 ? Answer(WriteOk) : Answer(WriteError, (byte)(error >> 8), (byte)error);
-                default:
-                    return Answer(GeneralError);
+                ushort error = device.Read(index, r[12], out data);
+                return error == 0 ? Answer(ReadOk, data) : Answer(ReadError, (byte)(error >> 8), (byte)error);
+            }
+            else
+            {
+                ushort error = device.Write(index, r[12], data);
+                return error == 0 ? Answer(WriteOk) : Answer(WriteError, (byte)(error >> 8), (byte)error);
             }
         }
 
