@@ -74,7 +74,10 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink
             catch (Exception e)
             {
                 APEnvironment.MessageService.Error(Resources.Strings.InvalidIODDFileFormat + "\n" + e.Message + "\n" + Resources.Strings.OperationCanceled, "IODDParseError");
+                // Marked valid so that IODD gives null after a failed load instead of rebuilding
+                // from the failed loader.
                 iodd = null;
+                ioddIsValid = true;
             }
         }
 

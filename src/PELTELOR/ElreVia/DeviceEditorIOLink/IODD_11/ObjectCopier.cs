@@ -33,8 +33,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11
         }
 
         /// <summary>
-        /// Builds a new system command type instead of copying source's contents; any other Id
-        /// returns null.
+        /// Builds a new system command type instead of copying source's contents; any other
+        /// datatype is deep-copied by Clone.
         /// </summary>
         public static object NonGenericClone(object source)
         {
@@ -66,7 +66,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11
                 retVal = uint8;
             }
 
-            return retVal;
+            return retVal ?? Clone(source);
         }
     }
 }
