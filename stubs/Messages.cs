@@ -47,7 +47,7 @@ namespace PELTELOR.ElreVia.Core.Messages
     }
 
     /// <summary>The message boxes: records each message; prompts answer from a queue, else the default.</summary>
-    public class MessageService : IMessageServiceWithKeys
+    public class MessageBoxService : IMessageServiceWithKeys
     {
         public readonly List<string> Shown = new List<string>();
         public readonly Queue<PromptResult> Answers = new Queue<PromptResult>();

@@ -8,7 +8,7 @@ namespace PELTELOR.ElreVia.ComponentModel
     {
         static bool started;
 
-        public static MessageService MessageService { get; } = new MessageService();
+        public static MessageBoxService MessageService { get; } = new MessageBoxService();
         public static MessageStorage MessageStorage { get; } = new MessageStorage();
 
         public static void Start()
