@@ -184,3 +184,405 @@ namespace PELTELOR.ElreVia.DeviceObject
         IMetaObjectStub GetPlcDevice(int projectHandle, Guid objectGuid);
     }
 }
+
+namespace PELTELOR.ElreVia.ComponentModel
+{
+    using System.Globalization;
+    using System.Linq;
+    using PELTELOR.ElreVia.DeviceObject;
+
+    /// <summary>Identifies a device description by type, id and version.</summary>
+    public class DeviceIdent : IDeviceIdentification
+    {
+        public DeviceIdent(int type, string id, string version)
+        {
+            Type = type;
+            Id = id;
+            Version = version;
+        }
+
+        public int Type { get; }
+        public string Id { get; }
+        public string Version { get; }
+
+        public override bool Equals(object obj)
+        {
+            DeviceIdent other = obj as DeviceIdent;
+            return other != null && other.Type == Type && other.Id == Id && other.Version == Version;
+        }
+
+        public override int GetHashCode() { return (Type, Id, Version).GetHashCode(); }
+    }
+
+    /// <summary>The device's files in the repository: key ("IODDFile", "VendorLogo", ...) to path.</summary>
+    public class RepositoryFiles : Dictionary<string, string>, IRepositoryFileReferenceCollection
+    {
+        IRepositoryFileReference IRepositoryFileReferenceCollection.this[string key]
+        {
+            get { string path; return TryGetValue(key, out path) ? new FileReference(path) : null; }
+        }
+
+        public ICollection FileRefKeys { get { return Keys; } }
+
+        class FileReference : IRepositoryFileReference
+        {
+            readonly string path;
+            public FileReference(string path) { this.path = path; }
+            public Stream OpenFileStream() { return File.OpenRead(path); }
+        }
+    }
+
+    public class DeviceInfo : IDeviceInfo
+    {
+        public DeviceInfo(string name) { Name = name; }
+        public string Name { get; }
+        public RepositoryFiles AdditionalFiles { get; } = new RepositoryFiles();
+        IRepositoryFileReferenceCollection IDeviceInfo.AdditionalFiles { get { return AdditionalFiles; } }
+    }
+
+    public class DeviceAttributes : Dictionary<string, string>, IAttributeCollection
+    {
+        string IAttributeCollection.this[string name] { get { string v; return TryGetValue(name, out v) ? v : null; } }
+    }
+
+    public class ConnectorCollection : List<Connector>, IConnectorCollection { }
+
+    public class EnumerationValue : IEnumerationValue
+    {
+        /// <param name="value">The value as an IEC literal, e.g. "16912" or "16#4210".</param>
+        public EnumerationValue(string identifier, string value, string visibleName, string description)
+        {
+            Identifier = identifier;
+            Value = value;
+            VisibleName = visibleName;
+            Description = description;
+        }
+
+        public string Identifier { get; }
+        public string Value { get; }
+        public string VisibleName { get; }
+        public string Description { get; }
+    }
+
+    public class DataElementCollection : List<DataElement>, IDataElementCollection
+    {
+        public IDataElement this[string identifier] { get { return Find(e => e.Identifier == identifier); } }
+        public bool Contains(string identifier) { return Exists(e => e.Identifier == identifier); }
+    }
+
+    /// <summary>
+    /// A value of a data type: a simple one, a struct with its members as sub-elements, or an
+    /// enumeration with its values. As an entry of Device.Types it is the type's prototype.
+    /// </summary>
+    public class DataElement : IEnumerationDataElement
+    {
+        readonly EnumerationValue[] enumeration;
+
+        public DataElement(string identifier, string typeName, string value = "", params EnumerationValue[] enumeration)
+        {
+            Identifier = identifier;
+            TypeName = typeName;
+            Value = value;
+            this.enumeration = enumeration.Length == 0 ? null : enumeration;
+        }
+
+        /// <summary>A deep copy of prototype under the given identifier.</summary>
+        public DataElement(string identifier, DataElement prototype)
+        {
+            Identifier = identifier;
+            TypeName = prototype.TypeName;
+            Value = prototype.Value;
+            VisibleName = prototype.VisibleName;
+            Description = prototype.Description;
+            enumeration = prototype.enumeration;
+            SubElements.AddRange(prototype.SubElements.Select(e => new DataElement(e.Identifier, e)));
+        }
+
+        public string Identifier { get; }
+        public string TypeName { get; }
+        public string Value { get; set; }
+        public string VisibleName { get; set; }
+        public string Description { get; set; }
+        public DataElementCollection SubElements { get; } = new DataElementCollection();
+        IDataElementCollection IDataElement.SubElements { get { return SubElements; } }
+
+        public bool IsEnumeration { get { return enumeration != null; } }
+        public IEnumerationValue[] EnumerationValues { get { return enumeration ?? new EnumerationValue[0]; } }
+
+        public string GetValueForEnumeration(IEnumerationValue value)
+        {
+            return EnumerationValues.Cast<EnumerationValue>().FirstOrDefault(v => v.Identifier == value.Identifier)?.Value;
+        }
+
+        /// <summary>The enumeration value whose IEC literal has the numeric value value.</summary>
+        public IEnumerationValue GetEnumerationValue(object value, out int lcid)
+        {
+            lcid = CultureInfo.CurrentUICulture.LCID;
+            decimal number = Convert.ToDecimal(value, CultureInfo.InvariantCulture);
+            return EnumerationValues.Cast<EnumerationValue>().FirstOrDefault(v => IecConverter.TryParse(v.Value, out decimal n) && n == number);
+        }
+    }
+
+    public class Parameter : DataElement, IParameter
+    {
+        internal Parameter(long id, DataElement type, AccessRight onlineAccess, AccessRight offlineAccess, ChannelType channelType)
+            : base(null, type)
+        {
+            Id = id;
+            OnlineAccess = onlineAccess;
+            OfflineAccess = offlineAccess;
+            ChannelType = channelType;
+        }
+
+        internal Parameter(Parameter p) : this(p.Id, p, p.OnlineAccess, p.OfflineAccess, p.ChannelType) { Section = p.Section; }
+
+        public long Id { get; }
+        public AccessRight OnlineAccess { get; }
+        public AccessRight OfflineAccess { get; }
+        public ChannelType ChannelType { get; }
+        public IParameterSection Section { get; internal set; }
+
+        public string GetTypeString() { return TypeName; }
+    }
+
+    public class StringRef : IStringRef
+    {
+        public StringRef(string ns, string id, string text)
+        {
+            Namespace = ns;
+            Identifier = id;
+            Text = text;
+        }
+
+        public string Namespace { get; }
+        public string Identifier { get; }
+        public string Text { get; }
+    }
+
+    public class ParameterSection : IParameterSection
+    {
+        public ParameterSection(IStringRef name, IStringRef description, int id)
+        {
+            Name = name;
+            Description = description;
+            Id = id;
+        }
+
+        public IStringRef Name { get; }
+        public IStringRef Description { get; }
+        public int Id { get; }
+    }
+
+    /// <summary>A connector's host parameters by id; a parameter's type is looked up in the device's types.</summary>
+    public class ParameterSet : IParameterSet2, IStringTable
+    {
+        readonly Dictionary<string, DataElement> types;
+        readonly SortedDictionary<long, Parameter> parameters = new SortedDictionary<long, Parameter>();
+
+        internal ParameterSet(Dictionary<string, DataElement> types) { this.types = types; }
+
+        public IStringTable StringTable { get { return this; } }
+
+        public IStringRef CreateStringRef(string ns, string id, string defaultText) { return new StringRef(ns, id, defaultText); }
+
+        public bool Contains(long id) { return parameters.ContainsKey(id); }
+
+        public IParameter GetParameter(long id)
+        {
+            Parameter p;
+            return parameters.TryGetValue(id, out p) ? p : null;
+        }
+
+        public void RemoveParameter(long id) { parameters.Remove(id); }
+
+        /// <summary>A new parameter with the type's default value and, for a struct, its members.</summary>
+        public IParameter AddParameter(long id, string name, AccessRight onlineAccess, AccessRight offlineAccess, ChannelType channelType, string type)
+        {
+            DataElement t;
+            Parameter p = new Parameter(id, types.TryGetValue(type, out t) ? t : new DataElement(null, type), onlineAccess, offlineAccess, channelType);
+            p.VisibleName = name;
+            parameters.Add(id, p);
+            return p;
+        }
+
+        public IParameter AddParameter(long id, IStringRef name, IStringRef description, AccessRight onlineAccess, AccessRight offlineAccess, ChannelType channelType, string type, IParameterSection section)
+        {
+            Parameter p = (Parameter)AddParameter(id, ((StringRef)name).Text, onlineAccess, offlineAccess, channelType, type);
+            p.Description = ((StringRef)description).Text;
+            p.Section = section;
+            return p;
+        }
+
+        public IParameterSection AddParameterSection(IStringRef name, IStringRef description, int id) { return new ParameterSection(name, description, id); }
+
+        public IEnumerator GetEnumerator() { return parameters.Values.GetEnumerator(); }
+
+        internal ParameterSet Copy()
+        {
+            ParameterSet copy = new ParameterSet(types);
+            foreach (Parameter p in parameters.Values)
+                copy.parameters.Add(p.Id, new Parameter(p));
+            return copy;
+        }
+    }
+
+    /// <summary>
+    /// A connector of a device. As an IO provider its parent is the first Parent-role connector of
+    /// the parent device (e.g. the IO-Link master's).
+    /// </summary>
+    public class Connector : IConnector3, IIoProvider
+    {
+        Device device;
+
+        internal Connector(Device device, int moduleType, int connectorId, ConnectorRole role)
+        {
+            this.device = device;
+            ModuleType = moduleType;
+            ConnectorId = connectorId;
+            Role = role;
+            HostParameterSet = new ParameterSet(device.Types);
+        }
+
+        public int ModuleType { get; }
+        public int ConnectorId { get; }
+        public ConnectorRole Role { get; }
+        /// <summary>Numbers the connectors of a module type; the device manager sets it.</summary>
+        public uint ModuleInstance { get; internal set; }
+        public ParameterSet HostParameterSet { get; private set; }
+        IParameterSet IConnector.HostParameterSet { get { return HostParameterSet; } }
+
+        ObjectNode Node { get { return (device.MetaObject as MetaObject)?.Node; } }
+
+        public IDeviceObject GetDeviceObject() { return device; }
+
+        /// <summary>The root device of the project tree the connector is in (the PLC).</summary>
+        public IDeviceObject GetHost() { return Node?.Root.Object ?? device; }
+
+        public IIoProvider Parent
+        {
+            get { return Node?.Parent?.Object.Connectors.FirstOrDefault(c => c.Role == ConnectorRole.Parent); }
+        }
+
+        public int TypeId { get { return ModuleType; } }
+        public IParameterSet ParameterSet { get { return HostParameterSet; } }
+
+        public void GetModuleAddress(out uint moduleType, out uint moduleInstance)
+        {
+            moduleType = (uint)ModuleType;
+            moduleInstance = ModuleInstance;
+        }
+
+        /// <summary>The connectors of the devices below this connector's device.</summary>
+        public IEnumerable<IConnector> FindConnectors(int moduleType, ConnectorRole role)
+        {
+            return (Node?.Descendants() ?? Enumerable.Empty<ObjectNode>())
+                .SelectMany(n => n.Object.Connectors).Where(c => c.ModuleType == moduleType && c.Role == role).ToList();
+        }
+
+        internal Connector Copy(Device owner)
+        {
+            Connector copy = (Connector)MemberwiseClone();
+            copy.device = owner;
+            copy.HostParameterSet = HostParameterSet.Copy();
+            return copy;
+        }
+    }
+
+    /// <summary>
+    /// A device: built by hand or from its device description (types, connectors with host
+    /// parameters, attributes, files), then added to a project through the device manager.
+    /// </summary>
+    public class Device : IDeviceObject2, IOrderedSubObjects
+    {
+        public Device(string name, IDeviceIdentification identification)
+        {
+            DeviceInfo = new DeviceInfo(name);
+            DeviceIdentification = identification;
+        }
+
+        public DeviceInfo DeviceInfo { get; }
+        public DeviceAttributes Attributes { get; } = new DeviceAttributes();
+        public ConnectorCollection Connectors { get; private set; } = new ConnectorCollection();
+        public IDeviceIdentification DeviceIdentification { get; }
+        public IMetaObject MetaObject { get; internal set; }
+        /// <summary>The data types of the parameters by name; see DataElement.</summary>
+        public Dictionary<string, DataElement> Types { get; } = new Dictionary<string, DataElement>();
+
+        IDeviceInfo IDeviceObject.DeviceInfo { get { return DeviceInfo; } }
+        IAttributeCollection IDeviceObject.Attributes { get { return Attributes; } }
+        IConnectorCollection IDeviceObject.Connectors { get { return Connectors; } }
+
+        public Connector AddConnector(int moduleType, int connectorId, ConnectorRole role)
+        {
+            Connector c = new Connector(this, moduleType, connectorId, role);
+            Connectors.Add(c);
+            return c;
+        }
+
+        /// <summary>The child's position under this device: its port under an IO-Link master.</summary>
+        public int GetChildIndex(Guid childGuid)
+        {
+            return ((MetaObject)MetaObject).Node.Children.FindIndex(c => c != null && c.Guid == childGuid);
+        }
+
+        internal Device Copy()
+        {
+            Device copy = (Device)MemberwiseClone();
+            copy.Connectors = new ConnectorCollection();
+            copy.Connectors.AddRange(Connectors.Select(c => c.Copy(copy)));
+            return copy;
+        }
+    }
+
+    /// <summary>Adds and updates the devices of a project and raises the device events.</summary>
+    public class DeviceManager : IDeviceManager10
+    {
+        readonly ObjectManager objects;
+        readonly Dictionary<int, uint> nextInstance = new Dictionary<int, uint>();
+
+        public DeviceManager(ObjectManager objects) { this.objects = objects; }
+
+        public event DeviceEventHandler DevicePlugged;
+        public event DeviceCancelEventHandler DeviceUpdating;
+        public event DeviceEventHandler DeviceUpdated;
+
+        /// <summary>
+        /// Adds a copy of device to the project under parent at child index index (see
+        /// ObjectManager.Add; under an IO-Link master the index is the port), numbers its
+        /// connectors and raises DevicePlugged.
+        /// </summary>
+        public Guid AddDevice(int projectHandle, Guid parent, int index, Device device)
+        {
+            Device copy = Numbered(device.Copy());
+            Guid guid = objects.Add(projectHandle, parent, index, copy);
+            DevicePlugged?.Invoke(this, new DeviceEventArgs(projectHandle, guid, copy.DeviceIdentification));
+            return guid;
+        }
+
+        /// <summary>Replaces a stored device by a copy of device, in its place and with its children.</summary>
+        public void UpdateDevice(int projectHandle, Guid objectGuid, Device device)
+        {
+            DeviceUpdating?.Invoke(this, new DeviceCancelEventArgs(projectHandle, objectGuid));
+            Device copy = Numbered(device.Copy());
+            objects.Store(objects.Node(projectHandle, objectGuid), copy);
+            DeviceUpdated?.Invoke(this, new DeviceEventArgs(projectHandle, objectGuid, copy.DeviceIdentification));
+        }
+
+        Device Numbered(Device device)
+        {
+            foreach (Connector c in device.Connectors)
+            {
+                uint n;
+                nextInstance.TryGetValue(c.ModuleType, out n);
+                c.ModuleInstance = n;
+                nextInstance[c.ModuleType] = n + 1;
+            }
+            return device;
+        }
+
+        public IIoProvider GetParent(IConnector connector) { return ((IIoProvider)connector).Parent; }
+
+        /// <summary>The PLC: the root device above the object.</summary>
+        public IMetaObjectStub GetPlcDevice(int projectHandle, Guid objectGuid) { return objects.Node(projectHandle, objectGuid)?.Root.Read; }
+    }
+}

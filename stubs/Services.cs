@@ -145,6 +145,217 @@ namespace PELTELOR.ElreVia.Utilities
     }
 }
 
+namespace PELTELOR.ElreVia.ComponentModel
+{
+    using System.Globalization;
+    using PELTELOR.ElreVia.Core;
+    using PELTELOR.ElreVia.Core.Device;
+    using PELTELOR.ElreVia.Core.LanguageModel;
+    using PELTELOR.ElreVia.Core.TargetSettings;
+
+    public class Project : IProject
+    {
+        public Project(int handle) { Handle = handle; }
+        public int Handle { get; }
+    }
+
+    public class ProjectManager : IProjectManager
+    {
+        IProject primary;
+        int lastHandle;
+
+        public event PrimaryProjectSwitchedEventHandler AfterPrimaryProjectSwitched;
+
+        public Project CreateProject() { return new Project(++lastHandle); }
+
+        /// <summary>Setting it raises AfterPrimaryProjectSwitched.</summary>
+        public IProject PrimaryProject
+        {
+            get { return primary; }
+            set
+            {
+                IProject old = primary;
+                primary = value;
+                AfterPrimaryProjectSwitched?.Invoke(old, value);
+            }
+        }
+    }
+
+    /// <summary>Progress of a lengthy operation: printed and kept in the engine's log.</summary>
+    class Progress : IProgressCallback
+    {
+        readonly List<string> log;
+        string task;
+        int total;
+
+        public Progress(List<string> log) { this.log = log; }
+
+        public bool Abortable { get; set; }
+
+        void Write(string line)
+        {
+            log.Add(line);
+            Console.WriteLine("[Progress] " + line);
+        }
+
+        public void NextTask(string taskName, int totalSteps, string unit)
+        {
+            task = taskName;
+            total = totalSteps;
+            Write(taskName + " (" + totalSteps + " " + unit + ")");
+        }
+
+        public void TaskProgress(string description, int step) { Write(task + ": " + description + " [" + step + "/" + total + "]"); }
+
+        public void Finish() { Write(task + ": finished"); }
+    }
+
+    public class Engine : IEngine
+    {
+        public ProjectManager Projects { get; } = new ProjectManager();
+        IProjectManager IEngine.Projects { get { return Projects; } }
+        public List<string> ProgressLog { get; } = new List<string>();
+
+        public IProgressCallback StartLengthyOperation() { return new Progress(ProgressLog); }
+    }
+
+    /// <summary>The main window; its cursor, or the current one while there is no window.</summary>
+    public class FrameFormWrapper : IWinFormWrapper
+    {
+        public Form Form { get; set; }
+
+        public Cursor Cursor
+        {
+            get { return Form != null ? Form.Cursor : Cursor.Current; }
+            set
+            {
+                if (Form != null)
+                    Form.Cursor = value;
+                else
+                    Cursor.Current = value;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Reads IEC 61131-3 integer literals: [type#][sign][base#]digits, e.g. "73", "-5", "16#18F",
+    /// "2#1010_0101", "UINT#5", "WORD#16#FF".
+    /// </summary>
+    public class IecConverter : IConverter
+    {
+        static readonly Dictionary<string, (TypeClass Class, Type Type)> types = new Dictionary<string, (TypeClass, Type)>
+        {
+            ["SINT"] = (TypeClass.SInt, typeof(sbyte)), ["INT"] = (TypeClass.Int, typeof(short)),
+            ["DINT"] = (TypeClass.DInt, typeof(int)), ["LINT"] = (TypeClass.LInt, typeof(long)),
+            ["USINT"] = (TypeClass.USInt, typeof(byte)), ["UINT"] = (TypeClass.UInt, typeof(ushort)),
+            ["UDINT"] = (TypeClass.UDInt, typeof(uint)), ["ULINT"] = (TypeClass.ULInt, typeof(ulong)),
+            ["BYTE"] = (TypeClass.Byte, typeof(byte)), ["WORD"] = (TypeClass.Word, typeof(ushort)),
+            ["DWORD"] = (TypeClass.DWord, typeof(uint)), ["LWORD"] = (TypeClass.LWord, typeof(ulong)),
+        };
+
+        /// <summary>An untyped literal is a DINT, or a LINT/ULINT when it does not fit.</summary>
+        public void GetInteger(string stIEC, out object value, out TypeClass typeClass)
+        {
+            string s = stIEC.Trim().Replace("_", "");
+            int hash = s.IndexOf('#');
+            (TypeClass Class, Type Type) type;
+            bool typed = false;
+            if (hash > 0 && types.TryGetValue(s.Substring(0, hash).ToUpperInvariant(), out type))
+            {
+                typed = true;
+                s = s.Substring(hash + 1);
+            }
+            else
+                type = (TypeClass.DInt, typeof(int));
+            bool negative = s.StartsWith("-");
+            if (negative || s.StartsWith("+"))
+                s = s.Substring(1);
+            hash = s.IndexOf('#');
+            int radix = hash > 0 ? int.Parse(s.Substring(0, hash), CultureInfo.InvariantCulture) : 10;
+            string digits = s.Substring(hash + 1);
+            if (radix != 2 && radix != 8 && radix != 10 && radix != 16 || digits.Length == 0 || digits.StartsWith("0x"))
+                throw new FormatException("Not an IEC integer literal: " + stIEC);
+            ulong magnitude = radix == 10 ? ulong.Parse(digits, NumberStyles.None, CultureInfo.InvariantCulture) : Convert.ToUInt64(digits, radix);
+            decimal number = negative ? -(decimal)magnitude : magnitude;
+            if (!typed && (number < int.MinValue || number > int.MaxValue))
+                type = number < long.MinValue || number > long.MaxValue ? (TypeClass.ULInt, typeof(ulong)) : (TypeClass.LInt, typeof(long));
+            typeClass = type.Class;
+            value = Convert.ChangeType(number, type.Type, CultureInfo.InvariantCulture);
+        }
+
+        public static bool TryParse(string stIEC, out decimal number)
+        {
+            number = 0;
+            if (string.IsNullOrEmpty(stIEC))
+                return false;
+            try
+            {
+                object value;
+                TypeClass typeClass;
+                new IecConverter().GetInteger(stIEC, out value, out typeClass);
+                number = Convert.ToDecimal(value, CultureInfo.InvariantCulture);
+                return true;
+            }
+            catch (Exception e) when (e is FormatException || e is OverflowException || e is ArgumentException)
+            {
+                return false;
+            }
+        }
+    }
+
+    public class LanguageModelManager : PELTELOR.ElreVia.LanguageModel.ILanguageModelManager6
+    {
+        public IConverter GetConverterFromIEC() { return new IecConverter(); }
+    }
+
+    /// <summary>The target settings of device types: sections of named settings.</summary>
+    public class TargetSettingsManager : PELTELOR.ElreVia.TargetSettings.ITargetSettingsManager, ITargetSettingsList
+    {
+        readonly Dictionary<IDeviceIdentification, SectionList> devices = new Dictionary<IDeviceIdentification, SectionList>();
+
+        public ITargetSettingsList Settings { get { return this; } }
+
+        public ITargetSettings GetTargetSettingsById(IDeviceIdentification id)
+        {
+            SectionList s;
+            return id != null && devices.TryGetValue(id, out s) ? s : null;
+        }
+
+        /// <summary>Gives the devices with identification id the setting section/name.</summary>
+        public void Set(IDeviceIdentification id, string section, string name, SettingType type, object defaultValue)
+        {
+            SectionList sections;
+            if (!devices.TryGetValue(id, out sections))
+                devices[id] = sections = new SectionList();
+            Section s;
+            if (!sections.Map.TryGetValue(section, out s))
+                sections.Map[section] = s = new Section();
+            s.Map[name] = new Setting { Type = type, DefaultValue = defaultValue };
+        }
+
+        class SectionList : ITargetSettings, ITargetSectionList
+        {
+            public readonly Dictionary<string, Section> Map = new Dictionary<string, Section>();
+            public ITargetSectionList Sections { get { return this; } }
+            public ITargetSection this[string name] { get { Section s; return Map.TryGetValue(name, out s) ? s : null; } }
+        }
+
+        class Section : ITargetSection, ITargetSettingList
+        {
+            public readonly Dictionary<string, Setting> Map = new Dictionary<string, Setting>();
+            public ITargetSettingList Settings { get { return this; } }
+            public ITargetSetting this[string name] { get { Setting s; return Map.TryGetValue(name, out s) ? s : null; } }
+        }
+
+        class Setting : ITargetSetting
+        {
+            public SettingType Type { get; set; }
+            public string TypeName { get { return Type.ToString().ToLowerInvariant(); } }
+            public object DefaultValue { get; set; }
+        }
+    }
+}
+
 // Namespaces the plug-in imports without using a type from them.
 namespace PELTELOR.ElreVia.Core.Application { internal class HostNamespace { } }
 namespace PELTELOR.ElreVia.Core.Attributes { internal class HostNamespace { } }
