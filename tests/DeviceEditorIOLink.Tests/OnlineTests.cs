@@ -15,7 +15,7 @@ namespace DeviceEditorIOLink.Tests
     public class OnlineTests
     {
         readonly List<string> results = new List<string>();
-        readonly IOLinkServiceHandler handler = new IOLinkServiceHandler(new ParameterErrorHandler(null)) { Port = 1, ModuleInstance = 7 };
+        readonly IOLinkServiceHandler handler = new IOLinkServiceHandler(new ParameterErrorHandler(null)) { ProjectHandle = 1, Port = 1, ModuleInstance = 7 };
         readonly SimulatedPlc plc;
         readonly SimulatedIOLinkDevice device;
 
@@ -23,7 +23,9 @@ namespace DeviceEditorIOLink.Tests
         {
             TestHost.Start();
             StandIn.MessageStorage.Messages.Clear();
-            plc = StandIn.OnlineManager.Plc(((IDeviceManager10)APEnvironment.DeviceMgr).GetPlcDevice(handler.ProjectHandle, handler.ObjectGuid).ObjectGuid);
+            // A PLC of its own for each test: the handler's object is the PLC device itself.
+            handler.ObjectGuid = StandIn.DeviceManager.AddDevice(handler.ProjectHandle, Guid.Empty, -1, new Device("PLC", new DeviceIdent(4096, "PLC", "1.0")));
+            plc = StandIn.OnlineManager.Plc(handler.ObjectGuid);
             device = plc.Attach(1, 0x1234, 0x56789A, "DEV-1", 0x83, 0x08);
             device.Define(0x40, new byte[] { 1, 2 }, false, 1, 1);
             device.Define(0x41, new byte[] { 3 });
@@ -97,8 +99,8 @@ namespace DeviceEditorIOLink.Tests
             Assert.Equal(new[] { "w40 WriteOk ", "w41 WriteOk ", "r40 ReadOk 06", "r41 ReadOk 07" }, results);
             // Download start, end and store for the writes; upload start and end for the reads.
             plc.Connect();
-            Assert.Equal(new[] { "6147", "6148", "65425", "6145", "6146" }, plc.ReadLogger()
-                .Where(e => e.ErrorID == handler.ModuleInstance).Select(e => e.Info.Substring(e.Info.LastIndexOf('=') + 1)));
+            Assert.Equal(new[] { "6147", "6148", "65425", "6145", "6146" }, plc.ReadLogger().Select(e => e.Info.Substring(e.Info.LastIndexOf('=') + 1)));
+            Assert.All(plc.ReadLogger(), e => Assert.Equal(7u, e.ErrorID));
         }
     }
 }
