@@ -13,9 +13,9 @@ namespace PELTELOR.ElreVia.Core.Online
     {
         public const int IOLinkServiceGroup = 22;
         // Service ids and result bytes of group 22: the values of the plug-in's IOLinkServices,
-        // ParameterServiceResult and ServiceResult.
+        // ParameterServiceResult, ResetServiceResult and ServiceResult.
         public const int ReadCommand = 0, WriteCommand = 1, Reset = 2;
-        public const byte ReadOk = 0, ReadError = 1, WriteOk = 2, WriteError = 3, GeneralError = 4;
+        public const byte ReadOk = 0, ReadError = 1, WriteOk = 2, WriteError = 3, GeneralError = 4, ResetOk = 0;
         public const byte InvalidRequest = 0x88, Busy = 0x89, NotActive = 0x8A;
 
         readonly Dictionary<int, SimulatedIOLinkDevice> ports = new Dictionary<int, SimulatedIOLinkDevice>();
@@ -102,7 +102,7 @@ namespace PELTELOR.ElreVia.Core.Online
             if (request.ServiceId == Reset)
             {
                 device.Reset();
-                return Answer(0);
+                return Answer(ResetOk);
             }
             if (request.ServiceId != ReadCommand && request.ServiceId != WriteCommand)
                 return Answer(GeneralError);
