@@ -209,7 +209,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Installer
                 return false;
             }
 
-            if (ioddTools.IODD.ProfileHeader.ProfileIdentification != ProfileHeaderTProfileIdentification.IODevice)
+            if (ioddTools.IODD.ProfileHeader.ProfileIdentification != ProfileHeaderTProfileIdentification.IODeviceProfile)
             {
                 APEnvironment.MessageService.Error(Strings.WrongIODDProfileID + "\n" + Strings.CancleInstallation, "WrongIODDProfileID");
                 return false;
