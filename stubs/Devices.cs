@@ -449,6 +449,8 @@ namespace PELTELOR.ElreVia.ComponentModel
         /// <summary>Numbers the connectors of a module type; the device manager sets it.</summary>
         public uint ModuleInstance { get; internal set; }
         public ParameterSet HostParameterSet { get; private set; }
+        /// <summary>The editor pages the description asks the IDE to show for this connector.</summary>
+        public List<string> Appearance { get; } = new List<string>();
         IParameterSet IConnector.HostParameterSet { get { return HostParameterSet; } }
 
         ObjectNode Node { get { return (device.MetaObject as MetaObject)?.Node; } }

@@ -118,6 +118,69 @@ namespace PELTELOR.ElreVia.DeviceObject
             return entry;
         }
 
+        /// <summary>
+        /// Creates a device object from an installed description: its types, its connectors with
+        /// their host parameters at their default values, and its additional files.
+        /// </summary>
+        public Device CreateDevice(RepositoryEntry entry)
+        {
+            XElement root = XDocument.Load(entry.DescriptionPath).Root;
+            Device device = new Device(entry.DeviceName, new DeviceIdent(entry.Type, entry.Id, entry.Version));
+            foreach (KeyValuePair<string, string> file in entry.AdditionalFiles)
+                device.DeviceInfo.AdditionalFiles[file.Key] = file.Value;
+
+            XElement types = Child(root, "Types");
+            foreach (XElement type in types?.Elements() ?? Enumerable.Empty<XElement>())
+            {
+                string name = (string)types.Attribute("namespace") + ":" + (string)type.Attribute("name");
+                if (type.Name.LocalName == "EnumType")
+                    device.Types[name] = new DataElement(null, name, "", Children(type, "Enum").Select(e => new EnumerationValue(
+                        (string)e.Attribute("identifier"), Child(e, "Value")?.Value, Child(e, "VisibleName")?.Value, Child(e, "Description")?.Value)).ToArray());
+                else
+                {
+                    DataElement structType = new DataElement(null, name);
+                    foreach (XElement c in Children(type, "Component"))
+                        structType.SubElements.Add(new DataElement((string)c.Attribute("identifier"), (string)c.Attribute("type"), Child(c, "Default")?.Value ?? ""));
+                    device.Types[name] = structType;
+                }
+            }
+
+            foreach (XElement c in Children(Child(root, "Device"), "Connector"))
+            {
+                Connector connector = device.AddConnector((int)c.Attribute("moduleType"), (int)c.Attribute("connectorId"),
+                    (string)c.Attribute("role") == "parent" ? ConnectorRole.Parent : ConnectorRole.Child);
+                connector.Appearance.AddRange(Children(c, "Appearance").Select(a => a.Value));
+                foreach (XElement p in Children(Child(c, "HostParameterSet"), "Parameter"))
+                {
+                    XElement attributes = Child(p, "Attributes");
+                    DataElement parameter = (DataElement)connector.HostParameterSet.AddParameter((long)p.Attribute("ParameterId"), Child(p, "Name")?.Value,
+                        Access((string)attributes?.Attribute("onlineaccess")), Access((string)attributes?.Attribute("offlineaccess")),
+                        (string)attributes?.Attribute("channel") == "input" ? ChannelType.Input : (string)attributes?.Attribute("channel") == "output" ? ChannelType.Output : ChannelType.None,
+                        (string)p.Attribute("type"));
+                    XElement value = Child(p, "Default");
+                    if (value == null)
+                        continue;
+                    if (Children(value, "Element").Any())
+                        foreach (XElement e in Children(value, "Element"))
+                            ((DataElement)parameter.SubElements[(string)e.Attribute("name")]).Value = e.Value;
+                    else
+                        parameter.Value = value.Value;
+                }
+            }
+            return device;
+        }
+
+        static AccessRight Access(string access)
+        {
+            switch (access)
+            {
+                case "read": return AccessRight.Read;
+                case "write": return AccessRight.Write;
+                case "readwrite": return AccessRight.ReadWrite;
+                default: return AccessRight.NA;
+            }
+        }
+
         static IEnumerable<XElement> Children(XElement parent, string name)
         {
             return parent == null ? Enumerable.Empty<XElement>() : parent.Elements().Where(e => e.Name.LocalName == name);
