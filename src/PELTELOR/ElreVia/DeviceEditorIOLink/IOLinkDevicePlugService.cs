@@ -14,6 +14,13 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink
 	#region IOLinkDevicePlugService
 
 	/// <summary>
+	/// The system interface under which the IDE creates and starts the plug service.
+	/// </summary>
+	public interface I_IOLinkDevicePlugService
+	{
+	}
+
+	/// <summary>
 	/// Service with necessary methods for IO-Link devices.
 	/// </summary>
 	[TypeGuid("{370216ce-19fb-4f4e-986f-5c70001126dd}")]
