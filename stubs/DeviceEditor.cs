@@ -65,4 +65,10 @@ namespace PELTELOR.ElreVia.DeviceEditor
         int ConnectorId { get; set; }
         UserControl GetControl();
     }
+
+    /// <summary>Gives the controls a plug-in adds to a connector's status page; null for a connector it doesn't serve.</summary>
+    public interface IStatusPageAdditionalControlFactory
+    {
+        IStatusPageAdditionalControl Create(IDeviceObject deviceObject, IConnector connector);
+    }
 }

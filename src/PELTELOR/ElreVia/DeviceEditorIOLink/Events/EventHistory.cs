@@ -79,7 +79,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Events
             // The timer is restarted whatever the result, so polling goes on after a failed read.
             ehp.refreshTimer.Start();
 
-            if (result == EventHistoryReadResult.OK)
+            if (result == EventHistoryReadResult.Ok)
             {
                 // A null or empty result leaves the entries already shown in place.
                 if(null != data && data.Count > 0)

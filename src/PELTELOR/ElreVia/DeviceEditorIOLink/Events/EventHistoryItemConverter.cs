@@ -140,7 +140,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Events
                     }
                 });
 
-            valid |= System.Array.TrueForAll(names, (name) => values.ContainsKey(name));
+            valid &= System.Array.TrueForAll(names, (name) => values.ContainsKey(name));
         }
 
         /// <summary>
