@@ -96,7 +96,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Failed to finish block mode for &apos;{0}&apos;..
+        ///   Looks up a localized string similar to Failed to finish block mode..
         /// </summary>
         internal static string BlockModeFinishError {
             get {
@@ -105,7 +105,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Failed to start block mode for &apos;{0}&apos;..
+        ///   Looks up a localized string similar to Failed to start block mode..
         /// </summary>
         internal static string BlockModeStartError {
             get {
@@ -537,9 +537,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to {0}
-        ///The request &apos;{1}&apos; failed with following error:
-        ///{2}.
+        ///   Looks up a localized string similar to The request failed with following error:
+        ///{0}.
         /// </summary>
         internal static string ParameterErrorNoName {
             get {
@@ -548,9 +547,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to {0}
-        ///The request &apos;{1}&apos; for the variable &apos;{2}&apos; failed with following error code: 
-        ///{3}.
+        ///   Looks up a localized string similar to The request for index {0}, subindex {1} failed with following error code: 
+        ///{2}.
         /// </summary>
         internal static string ParameterErrorWithName {
             get {
@@ -559,8 +557,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to {0}
-        ///The request &apos;{1}&apos; for the variable &apos;{2}&apos; failed because the request is invalid..
+        ///   Looks up a localized string similar to The request failed because the request is invalid..
         /// </summary>
         internal static string ParameterInvalidRequest {
             get {
@@ -578,8 +575,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to {0}
-        ///One or more requests failed because the PLC-Application is not running..
+        ///   Looks up a localized string similar to One or more requests failed because the PLC-Application is not running..
         /// </summary>
         internal static string ParameterPLCNotRunning {
             get {
@@ -597,8 +593,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to {0}
-        ///The request &apos;{1}&apos; for the variable &apos;{2}&apos; failed because the port is busy..
+        ///   Looks up a localized string similar to The port is busy: retry {0} of {1}..
         /// </summary>
         internal static string ParameterProgressBusy {
             get {
@@ -607,8 +602,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to {0}
-        ///The request &apos;{1}&apos; for the variable &apos;{2}&apos; failed because the port is not in operation mode..
+        ///   Looks up a localized string similar to The request failed because the port is not in operation mode..
         /// </summary>
         internal static string ParameterProgressNotActive {
             get {
@@ -617,8 +611,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to {0}
-        ///The request &apos;{1}&apos; for the variable &apos;{2}&apos; failed because too many retries..
+        ///   Looks up a localized string similar to The request failed because too many retries ({0})..
         /// </summary>
         internal static string ParameterProgressTooManyRetries {
             get {
