@@ -409,6 +409,33 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
         }
 
         /// <summary>
+        /// Shows the product data and symbol of the device variant and stores the choice, except
+        /// while the page is being built from the stored choice.
+        /// </summary>
+        /// <param name="index">Index of the variant in the device description</param>
+        private void setDeviceVariant(int index)
+        {
+            actualDeviceVariant = ioddTools.IODD.ProfileBody.DeviceIdentity.DeviceVariantCollection.DeviceVariant[index];
+
+            lbl_ProductName.Text = getNiceText(actualDeviceVariant.Name);
+            txtB_ProductText.Text = actualDeviceVariant.Description != null ? getNiceText(actualDeviceVariant.Description) : "-";
+            lbl_ProductID.Text = replaceEmptyString(actualDeviceVariant.ProductId);
+
+            // the revisions are optional, their rows are shown only when given
+            lbl_FirmwareRevision.Text = actualDeviceVariant.FirmwareRevision;
+            lbl_FirmwareRevision.Visible = lbl_FirmwareRevision_Descr.Visible = actualDeviceVariant.FirmwareRevision != null;
+            lbl_HardwareRevision.Text = actualDeviceVariant.HardwareRevision;
+            lbl_HardwareRevision.Visible = lbl_HardwareRevision_Descr.Visible = actualDeviceVariant.HardwareRevision != null;
+
+            // the installer stores each variant's symbol under "DeviceSymbol_" + ProductId
+            pB_DeviceSymbol.Image = actualDeviceVariant.DeviceSymbol != null
+                ? environment.GetImageFromRepos("DeviceSymbol_" + actualDeviceVariant.ProductId) : null;
+
+            if (!_bReload)
+                environment.SetParameterValue(Constants.DEVICEVARIANT, index.ToString());
+        }
+
+        /// <summary>
         /// handling of opening the connection dialog 
         /// </summary>
         private void linkConnection_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

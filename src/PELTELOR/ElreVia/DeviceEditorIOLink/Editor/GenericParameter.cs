@@ -124,8 +124,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 					variable.Item = new OctetStringT(FixedLength);
 					break;
 				case "StringT":
-					// Any encoding other than "UTF8" gives ISOLatin1.
-					CharacterEncodingT encoding = (Encoding == "UTF8" ? CharacterEncodingT.UTF8 : CharacterEncodingT.ISOLatin1);
+					// Any encoding other than "UTF8" gives USASCII.
+					CharacterEncodingT encoding = (Encoding == "UTF8" ? CharacterEncodingT.UTF8 : CharacterEncodingT.USASCII);
 					variable.Item = new StringT(FixedLength, encoding);
 					break;
 				case "TimeT":

@@ -195,13 +195,13 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 			// Only the time types set userType; all others keep 0.
 			if (simpleDatatype is TimeT)
 			{
-				bitLength = 32;
+				bitLength = 64;
 				type = "localTypes:IODD_PD_Time";
 				userType = (ushort)UserTypes.IODD_TIME; 
 			}
 			if (simpleDatatype is TimeSpanT)
 			{
-				bitLength = 32;
+				bitLength = 64;
 				type = "localTypes:IODD_PD_TimeSpan";
 				userType = (ushort)UserTypes.IODD_TIMESPAN; 
 			}

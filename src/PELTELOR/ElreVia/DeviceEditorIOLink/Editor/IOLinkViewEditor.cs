@@ -60,7 +60,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 			UserControl theED = new UserControl();
 			
 			// Read-only variables get a read-only editor whatever their datatype.
-			if((int)variableNode.VisibleAccessRights == (int)AccessRights.ro)
+			if((int)variableNode.VisibleAccessRights == (int)IODD_generic.AccessRightsT.ro)
 			{
 				theED = new ReadOnlyViewEditor(variableNode);
 			}

@@ -590,11 +590,11 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 
                 if (usePhy2)
                 {
-                    frameTypeString += ", PHY1";
+                    frameTypeString += ", PHY2";
                 }
                 else
                 {
-                    frameTypeString += ", PHY2";
+                    frameTypeString += ", PHY1";
                 }
             }
             return frameTypeString;
@@ -681,7 +681,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
                     EventModes   eventMode  = (EventModes)((int)(qualifier & 0xc0));
                     EventTypes   eventType  = (EventTypes)((int)(qualifier & 0x30));
 
-                    if ( (eventType == EventTypes.RESERVED) || (eventMode == EventModes.RESERVED) )
+                    if ( (eventType == EventTypes.NotValid) || (eventMode == EventModes.NotValid) )
                     {
                         eString = Strings.EventNotValid;
                     }

@@ -122,8 +122,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 					datatype = new IODD_generic.OctetStringT(dlg.FixedLength);
 					break;
 				case "StringT":
-					// Any encoding other than "UTF8" gives ISOLatin1.
-					IODD_generic.CharacterEncodingT encoding = (dlg.Encoding == "UTF8" ? IODD_generic.CharacterEncodingT.UTF8 : IODD_generic.CharacterEncodingT.ISOLatin1);
+					// Any encoding other than "UTF8" gives USASCII.
+					IODD_generic.CharacterEncodingT encoding = (dlg.Encoding == "UTF8" ? IODD_generic.CharacterEncodingT.UTF8 : IODD_generic.CharacterEncodingT.USASCII);
 					datatype = new IODD_generic.StringT(dlg.FixedLength, encoding);
 					break;
 				case "TimeT":

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using PELTELOR.ElreVia.DeviceEditor;
 using PELTELOR.ElreVia.DeviceEditorIOLink.IODD_generic;
@@ -30,6 +31,53 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 			this.variableInstances = environment.VariableInstances;
 			this.connectorEditorFrame = environment.ConnectorEditorFrame;
 			this.connectorId = environment.ConnectorId;
+		}
+
+		/// <summary>
+		/// Picks the device's process data: the one whose condition value equals the configured
+		/// value of the condition variable, else the first one. The process-data variables follow
+		/// the pick. The connector's IO parameters, the process-data id and the lengths (in bits)
+		/// are rewritten only when the pick differs from the stored process-data id, so IO
+		/// parameters set up in the process-data editor stay; clearing the id forces a rebuild. A
+		/// description without process data leaves the connector as it is.
+		/// </summary>
+		public void UpdateProcessData()
+		{
+			ProcessDataT processData = null;
+			VariableInstance conditionVariable = this.variableInstances.PDConditionVariable;
+			if (conditionVariable != null)
+			{
+				decimal conditionValue = Convert.ToDecimal(ValueEncoder.decodeObject(conditionVariable));
+				if (conditionValue >= 0 && conditionValue <= 255)
+					processData = this.ioddTools.GetProcessData((byte)conditionValue);
+			}
+			List<ProcessDataT> processDataList = this.ioddTools.IODD.ProfileBody.DeviceFunction.ProcessDataCollection.ProcessData;
+			if (processData == null && processDataList.Count > 0)
+				processData = processDataList[0];
+			if (processData == null)
+			{
+				// an empty one, so that the variable nodes find neither input nor output
+				if (this.actualProcessData == null)
+					this.actualProcessData = new ProcessDataT();
+				return;
+			}
+
+			if (processData != this.actualProcessData || !this.ioVariablesInitialized)
+			{
+				this.actualProcessData = processData;
+				changeIOVariables(processData);
+				this.ioVariablesInitialized = true;
+			}
+
+			// stored as a STRING literal
+			string processDataId = "'" + processData.Id + "'";
+			if (this.environment.GetParameterValue(Constants.PROCESSDATAID) != processDataId)
+			{
+				changeIOParameter(processData);
+				this.environment.SetParameterValue(Constants.PROCESSDATAID, processDataId);
+				this.environment.SetParameterValue(Constants.PROCESSDATAINLENGTH, (processData.ProcessDataIn != null ? processData.ProcessDataIn.BitLength : 0).ToString());
+				this.environment.SetParameterValue(Constants.PROCESSDATAOUTLENGTH, (processData.ProcessDataOut != null ? processData.ProcessDataOut.BitLength : 0).ToString());
+			}
 		}
 
 		/// <summary>

@@ -95,14 +95,15 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
                 if (variableInstance.Subindex == 0 && processDataRef.ProcessDataInfo != null)
                 {
                     // Gradient and Offset change only when specified, so earlier values stay in
-                    // place. UnitCode and DisplayFormat are always overwritten, even with whatever
-                    // an unspecified entry carries.
+                    // place. UnitCode, DisplayFormat and DigitsAfterComma are always overwritten,
+                    // even with whatever an unspecified entry carries.
                     if (processDataRef.ProcessDataInfo.GradientSpecified)
                         variableRef.Gradient = processDataRef.ProcessDataInfo.Gradient;
                     if (processDataRef.ProcessDataInfo.OffsetSpecified)
                         variableRef.Offset = processDataRef.ProcessDataInfo.Offset;
                     variableRef.UnitCode = processDataRef.ProcessDataInfo.UnitCode;                    
                     variableRef.DisplayFormat = processDataRef.ProcessDataInfo.DisplayFormat;
+                    variableRef.DigitsAfterComma = processDataRef.ProcessDataInfo.DigitsAfterComma;
                 }
 
                 if (variableInstance.Subindex > 0)
@@ -118,6 +119,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
                                 variableRef.Offset = recordItemInfo.Offset;
                             variableRef.UnitCode = recordItemInfo.UnitCode;                            
                             variableRef.DisplayFormat = recordItemInfo.DisplayFormat;
+                            variableRef.DigitsAfterComma = recordItemInfo.DigitsAfterComma;
                         }
                     }
                 }

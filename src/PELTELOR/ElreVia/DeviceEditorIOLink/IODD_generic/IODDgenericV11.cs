@@ -524,6 +524,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_generic {
             // The subindex of a UIRecordItemRefT is not handled here; this constructor only copies
             // the members of UIDataItemRefT and its bases.
             this.DisplayFormat = source.DisplayFormat;
+            this.DigitsAfterComma = source.DigitsAfterComma;
         }
     }
     
