@@ -12,8 +12,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 	/// </summary>
 	internal static class ValueEncoder
 	{
-		// TimeT counts seconds from 1900-01-01; values whose top bit is clear count from the
-		// end of that 32-bit era, 2036-02-07 06:28:16.
+		// TimeT counts seconds from 1900-01-01; values below 0x9DFF4400 (1984-01-01) count from
+		// the end of that 32-bit era, 2036-02-07 06:28:16.
 		private static readonly DateTime era0 = new DateTime(1900, 1, 1);
 		private static readonly DateTime era1 = era0.AddSeconds(4294967296.0);
 		private const decimal fractionsPerTick = 4294967296m / TimeSpan.TicksPerSecond;
@@ -47,7 +47,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 				ulong time = toULong(raw, 64);
 				uint seconds = (uint)(time >> 32);
 				ulong fraction = time & 0xFFFFFFFF;
-				DateTime era = (seconds & 0x80000000) != 0 ? era0 : era1;
+				DateTime era = seconds >= 0x9DFF4400 ? era0 : era1;
 				return era.AddTicks(seconds * TimeSpan.TicksPerSecond + (long)Math.Round(fraction / fractionsPerTick));
 			}
 			if (datatype is TimeSpanT)
