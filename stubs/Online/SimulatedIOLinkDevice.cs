@@ -38,8 +38,13 @@ namespace PELTELOR.ElreVia.Core.Online
         /// <summary>Whether the device knows the block parameter commands.</summary>
         public bool BlockParameter { get; set; } = true;
 
+        public ushort VendorId { get; }
+        public uint DeviceId { get; }
+
         public SimulatedIOLinkDevice(ushort vendorId, uint deviceId, string productId, byte processDataIn, byte processDataOut)
         {
+            VendorId = vendorId;
+            DeviceId = deviceId;
             // Direct parameter page 1; subindex n is byte n-1: revision 1.1, process data in and
             // out (subindex 6, 7), vendor id (8-9) and device id (10-12), most significant first.
             var page = new byte[16];

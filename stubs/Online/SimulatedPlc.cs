@@ -9,7 +9,7 @@ using System.Threading;
 
 namespace PELTELOR.ElreVia.Core.Online
 {
-    public class SimulatedPlc : IOnlineDevice3
+    public partial class SimulatedPlc : IOnlineDevice3
     {
         public const int IOLinkServiceGroup = 22;
         // Service ids and result bytes of group 22: the values of the plug-in's IOLinkServices,
