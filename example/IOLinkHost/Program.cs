@@ -120,7 +120,9 @@ namespace IOLinkHost
             form.Controls.Add(messages);
             form.FormClosing += (s, e) =>
             {
+                // The plug-in writes into the frame's modifiable copy; the IDE commits it.
                 editor.Save(true);
+                frame.Save();
                 foreach (Parameter p in frame.GetConnector(connector.ConnectorId, false).HostParameterSet)
                     Console.WriteLine("{0} = {1}", p.Id, Value(p));
             };
