@@ -99,6 +99,21 @@ namespace DeviceEditorIOLink.Tests
         }
 
         [Fact]
+        public void OtherConnectorsAndUnreadableValuesAreRefused()
+        {
+            Device master = new Device("Master", new DeviceIdent(Constants.CT_IOLINK_MASTER, "m", "1"));
+            Assert.Equal(-1, new IOLinkEditorFactory().GetMatch(master, master.AddConnector(Constants.CT_IOLINK_MASTER, 1, ConnectorRole.Parent)));
+
+            Guid guid = Add(Sensor);
+            IoLinkTempEditor frame = new IoLinkTempEditor(Project, guid);
+            Connector(frame, true).HostParameterSet.AddParameter(StorageId(65), "", AccessRight.NA, AccessRight.NA, ChannelType.None, "std:STRING").Value = "[1,300]";
+            frame.Save();
+            StandIn.MessageStorage.Messages.Clear();
+            Assert.NotNull(Open(new IoLinkTempEditor(Project, guid)));
+            Assert.Contains(StandIn.MessageStorage.Messages, m => m.Value.Text == PELTELOR.ElreVia.DeviceEditorIOLink.Resources.Strings.DeviceLoadError);
+        }
+
+        [Fact]
         public void ProcessDataFollowsTheConditionVariable()
         {
             IoLinkTempEditor frame = new IoLinkTempEditor(Project, Add(Sensor));
