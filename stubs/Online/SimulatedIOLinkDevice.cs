@@ -14,13 +14,14 @@ namespace PELTELOR.ElreVia.Core.Online
             LengthOverrun = 0x8033, LengthUnderrun = 0x8034, FunctionNotAvailable = 0x8035;
         public const int SystemCommandIndex = 2, ProductIdIndex = 0x13;
         // Events: mode single shot, type notification. A parameter store asks for a data storage
-        // upload (0xFF91); each other system command raises the device's own code 0x1800 + command.
+        // upload (0xFF91); each other system command raises the device's own code 0x1800 + command
+        // (device reset 0x80: 0x1880).
         public const byte ModeSingle = 0x40, TypeMessage = 0x10;
         public const ushort DataStorageUploadRequest = 0xFF91, CommandEventBase = 0x1800;
 
         class Parameter
         {
-            public byte[] Value;
+            public byte[] Value, Default;
             public bool ReadOnly;
             public int[] Items;
         }
@@ -69,7 +70,7 @@ namespace PELTELOR.ElreVia.Core.Online
         /// </summary>
         public void Define(int index, byte[] value, bool readOnly = false, params int[] items)
         {
-            isdu[index] = new Parameter { Value = value, ReadOnly = readOnly, Items = items };
+            isdu[index] = new Parameter { Value = value, Default = (byte[])value.Clone(), ReadOnly = readOnly, Items = items };
         }
 
         /// <summary>The parameter's value, or null.</summary>
@@ -152,12 +153,19 @@ namespace PELTELOR.ElreVia.Core.Online
         /// <summary>
         /// The system commands of the parameter blocks: upload start/end (1, 2) bracket reads,
         /// download start (3) holds writes back until download end (4) or store (5) applies them,
-        /// break (6) drops them. Store also asks for a data storage upload.
+        /// break (6) drops them. Store also asks for a data storage upload. The IO-Link commands
+        /// device reset (0x80) and application reset (0x81) end an open block, restore factory
+        /// settings (0x82) and back-to-box (0x83) also set the parameters to their defaults.
         /// </summary>
         ushort Command(byte command)
         {
-            if (command < 1 || command > 6 || (!BlockParameter && command != 5))
+            if (command >= 0x80 && command <= 0x83)
+                download = null;
+            else if (command < 1 || command > 6 || (!BlockParameter && command != 5))
                 return FunctionNotAvailable;
+            if (command >= 0x82)
+                foreach (Parameter p in isdu.Values)
+                    p.Value = (byte[])p.Default.Clone();
             if (command >= 4 && download != null)
             {
                 if (command != 6)

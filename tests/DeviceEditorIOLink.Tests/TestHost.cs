@@ -9,7 +9,7 @@ namespace DeviceEditorIOLink.Tests
     /// <summary>Starts the stand-in IDE once and finds the test data.</summary>
     static class TestHost
     {
-        public static void Start() { StandIn.Start(); }
+        public static void Start() { StandIn.Start(); ComponentContainer.Instance.StartSystemInstances(); }
 
         public static string Data(string name)
         {

@@ -13,9 +13,12 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Events
 	internal class EventHistoryReader
 	{
 		private IOnlineDevice device;
+		// The time stamp of the newest entry handed on: the page adds what it gets to what it shows.
+		private DateTime newest = DateTime.MinValue;
 
 		/// <summary>
-		/// Connects to the PLC on first use and hands its logger entries to the callback.
+		/// Connects to the PLC on first use and hands its logger entries that are newer than those
+		/// handed on before to the callback.
 		/// </summary>
 		public void BeginReadAsync(EventHistoryReadCallback callback, IConnectorEditorFrame frame, int connectorId)
 		{
@@ -38,7 +41,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Events
 					callback(EventHistoryReadResult.NotAbleToConnect, null);
 					return;
 				}
-				entries = device.ReadLogger();
+				entries = device.ReadLogger().FindAll(e => e.TimeStamp > newest);
+				entries.ForEach(e => newest = e.TimeStamp > newest ? e.TimeStamp : newest);
 			}
 			catch (Exception)
 			{
