@@ -54,7 +54,7 @@ namespace DeviceEditorIOLink.Tests
             Assert.Equal(new[] { "1234", "66051", "2300" }, deviceInfo.Default[0].Element.Take(3).Select(e => e.Text[0]));
             Assert.Equal("True", deviceInfo.Default[0].Element[4].Text[0]);
             EnumdefTypeEnum[] events = description.Types.Items.OfType<EnumdefType>().Single(t => t.Name == "IODD_Events").Enum.ToArray();
-            Assert.Equal(new[] { "6144", "6272", "16912", "25376" }, events.Select(e => e.Value.Text[0]));
+            Assert.Equal(new[] { "6144", "6272", "6274", "16912", "25376" }, events.Select(e => e.Value.Text[0]));
             Assert.Equal(new[] { "ev_6144", "Lens dirty" }, new[] { events[0].Identifier, events[0].VisibleName.Value });
             Assert.Equal(File.ReadAllBytes(TestHost.Data(Sensor)), File.ReadAllBytes(entry.AdditionalFiles["IODDFile"]));
             Assert.True(File.Exists(entry.AdditionalFiles["IODDLanguageFile-de"]));

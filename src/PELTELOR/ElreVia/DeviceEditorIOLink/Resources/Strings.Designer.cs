@@ -60,7 +60,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Button {0} was pressed..
+        ///   Looks up a localized string similar to The button sends its command to the device. Continue?.
         /// </summary>
         internal static string AffirmationOfButtonCommand {
             get {
