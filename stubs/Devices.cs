@@ -417,6 +417,16 @@ namespace PELTELOR.ElreVia.ComponentModel
 
         public IEnumerator GetEnumerator() { return parameters.Values.GetEnumerator(); }
 
+        /// <summary>Takes the values of old's parameters, and those of its parameters that this set lacks.</summary>
+        internal void Keep(ParameterSet old)
+        {
+            foreach (Parameter p in old?.parameters.Values ?? Enumerable.Empty<Parameter>())
+                if (parameters.ContainsKey(p.Id))
+                    parameters[p.Id].Value = p.Value;
+                else
+                    parameters.Add(p.Id, new Parameter(p));
+        }
+
         internal ParameterSet Copy()
         {
             ParameterSet copy = new ParameterSet(types);
@@ -561,12 +571,18 @@ namespace PELTELOR.ElreVia.ComponentModel
             return guid;
         }
 
-        /// <summary>Replaces a stored device by a copy of device, in its place and with its children.</summary>
+        /// <summary>
+        /// Replaces a stored device by a copy of device, in its place and with its children; its
+        /// connectors keep the parameters and values that the stored device's connectors had.
+        /// </summary>
         public void UpdateDevice(int projectHandle, Guid objectGuid, Device device)
         {
             DeviceUpdating?.Invoke(this, new DeviceCancelEventArgs(projectHandle, objectGuid));
             Device copy = Numbered(device.Copy());
-            objects.Store(objects.Node(projectHandle, objectGuid), copy);
+            ObjectNode node = objects.Node(projectHandle, objectGuid);
+            foreach (Connector c in copy.Connectors)
+                c.HostParameterSet.Keep(node.Object.Connectors.Find(o => o.ConnectorId == c.ConnectorId)?.HostParameterSet);
+            objects.Store(node, copy);
             DeviceUpdated?.Invoke(this, new DeviceEventArgs(projectHandle, objectGuid, copy.DeviceIdentification));
         }
 

@@ -6,10 +6,15 @@ using PELTELOR.ElreVia.ComponentModel;
 
 namespace DeviceEditorIOLink.Tests
 {
-    /// <summary>Starts the stand-in IDE once and finds the test data.</summary>
+    /// <summary>Starts the stand-in IDE and the plug-in's system instances once, and finds the test data.</summary>
     static class TestHost
     {
-        public static void Start() { StandIn.Start(); }
+        public static void Start()
+        {
+            StandIn.Start();
+            System.Reflection.Assembly.Load("DeviceEditorIOLink");
+            ComponentContainer.Instance.StartSystemInstances();
+        }
 
         public static string Data(string name)
         {
