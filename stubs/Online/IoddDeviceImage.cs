@@ -34,9 +34,12 @@ namespace PELTELOR.ElreVia.Core.Online
             Func<XElement, string, IEnumerable<XElement>> all = (e, n) => e.Descendants().Where(d => d.Name.LocalName == n);
             XElement identity = all(root, "DeviceIdentity").First();
             XElement processData = all(root, "ProcessData").FirstOrDefault();
-            Func<string, byte> pdBytes = n => (byte)((((int?)all(processData ?? root, n).FirstOrDefault()?.Attribute("bitLength")) ?? 0) + 7 >> 3);
+            Func<string, int> pdBits = n => ((int?)all(processData ?? root, n).FirstOrDefault()?.Attribute("bitLength")) ?? 0;
+            Func<string, byte> pdBytes = n => (byte)(pdBits(n) + 7 >> 3);
+            // The direct parameter page gives up to 16 bits as bits, longer data as bytes - 1 with bit 7 set.
+            Func<string, byte> pdLength = n => (byte)(pdBits(n) <= 16 ? pdBits(n) : 0x80 | pdBytes(n) - 1);
             SimulatedIOLinkDevice device = Attach(port, (ushort)(int)identity.Attribute("vendorId"), (uint)identity.Attribute("deviceId"),
-                (string)all(root, "DeviceVariant").FirstOrDefault()?.Attribute("productId") ?? "", pdBytes("ProcessDataIn"), pdBytes("ProcessDataOut"));
+                (string)all(root, "DeviceVariant").FirstOrDefault()?.Attribute("productId") ?? "", pdLength("ProcessDataIn"), pdLength("ProcessDataOut"));
 
             Dictionary<string, XElement> types = all(root, "Datatype").Where(d => d.Attribute("id") != null).ToDictionary(d => (string)d.Attribute("id"));
             Func<XElement, XElement> typeOf = e => e.Elements().Where(c => c.Name.LocalName == "Datatype" || c.Name.LocalName == "SimpleDatatype").FirstOrDefault()

@@ -91,12 +91,14 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
         /// <seealso cref="ParameterServiceResult"/>
         private void Callback(ParameterServiceResult result, Object sender, byte[] values)
         {
-            // Results other than the three listed are ignored.
+            // WriteOk needs nothing shown; every error result is displayed.
             switch (result)
             {
                 case ParameterServiceResult.ReadOk:
                     this.setReadValues(values);
                     break;
+                case ParameterServiceResult.ReadError:
+                case ParameterServiceResult.WriteError:
                 case ParameterServiceResult.GeneralError:
                 case ParameterServiceResult.UnknownMaster:
                     environment.ParameterError.DisplayError(sender, values);

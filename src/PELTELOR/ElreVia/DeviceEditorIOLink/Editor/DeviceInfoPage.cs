@@ -355,8 +355,9 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
         /// <param name="values">Read data</param>
         private void detectCallback(ParameterServiceResult result, object sender, byte[] values)
         {
-            // A null or empty reply is handed to the error display instead of being matched.
-            if (values != null && values.Length != 0)
+            // An error result, or a null or empty reply, is handed to the error display instead of
+            // being matched.
+            if (result == ParameterServiceResult.ReadOk && values != null && values.Length != 0)
             {
 
                 // Every received byte becomes a character, so any bytes beyond the product code
