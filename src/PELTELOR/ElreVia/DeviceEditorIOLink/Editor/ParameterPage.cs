@@ -778,7 +778,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 
             // A device button acts only after the user confirms with OK. The node goes to the
             // timer through Tag, and the write runs on its next tick.
-            if (APEnvironment.MessageService.Prompt(Strings.AffirmationOfButtonCommand, PromptChoice.OKCancel,
+            if (APEnvironment.MessageService.Prompt(string.Format(Strings.AffirmationOfButtonCommand, vNode.GetValue(vNode.model.ColumnConfig.DESCRIPTION)), PromptChoice.OKCancel,
                 PromptResult.OK, "AffirmationOfButtonCommand") == PromptResult.OK)
             {
                 timerButtonAction.Tag = vNode;

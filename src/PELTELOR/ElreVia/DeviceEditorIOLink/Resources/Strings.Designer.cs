@@ -60,7 +60,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Send the button command to the device?.
+        ///   Looks up a localized string similar to Button {0} was pressed..
         /// </summary>
         internal static string AffirmationOfButtonCommand {
             get {
