@@ -6,15 +6,15 @@ using System.Drawing;
 
 namespace PELTELOR.ElreVia.Core
 {
-    public enum PromptChoice { OK, OKCancel, YesNo, YesNoCancel }
-    public enum PromptResult { OK, Cancel, Yes, No }
+    public enum PromptChoice { OKCancel }
+    public enum PromptResult { OK }
 }
 
 namespace PELTELOR.ElreVia.Core.Messages
 {
     using PELTELOR.ElreVia.Core;
 
-    public enum Severity { Information, Warning, Error, FatalError }
+    public enum Severity { Warning, Error }
 
     public interface IMessageCategory
     {
@@ -46,11 +46,10 @@ namespace PELTELOR.ElreVia.Core.Messages
         void ClearMessages(IMessageCategory category);
     }
 
-    /// <summary>The message boxes: records each message; prompts answer from a queue, else the default.</summary>
+    /// <summary>The message boxes: records each message; prompts answer with the default.</summary>
     public class MessageBoxService : IMessageServiceWithKeys
     {
         public readonly List<string> Shown = new List<string>();
-        public readonly Queue<PromptResult> Answers = new Queue<PromptResult>();
 
         void Show(string kind, string message, string key)
         {
@@ -64,7 +63,7 @@ namespace PELTELOR.ElreVia.Core.Messages
         public PromptResult Prompt(string message, PromptChoice choice, PromptResult defaultResult, string key)
         {
             Show("Prompt", message, key);
-            return Answers.Count > 0 ? Answers.Dequeue() : defaultResult;
+            return defaultResult;
         }
     }
 
