@@ -181,20 +181,16 @@ namespace PELTELOR.ElreVia.ComponentModel
         }
     }
 
-    /// <summary>Progress of a lengthy operation: printed and kept in the engine's log.</summary>
+    /// <summary>Progress of a lengthy operation: printed.</summary>
     class Progress : IProgressCallback
     {
-        readonly List<string> log;
         string task;
         int total;
-
-        public Progress(List<string> log) { this.log = log; }
 
         public bool Abortable { get; set; }
 
         void Write(string line)
         {
-            log.Add(line);
             Console.WriteLine("[Progress] " + line);
         }
 
@@ -214,9 +210,8 @@ namespace PELTELOR.ElreVia.ComponentModel
     {
         public ProjectManager Projects { get; } = new ProjectManager();
         IProjectManager IEngine.Projects { get { return Projects; } }
-        public List<string> ProgressLog { get; } = new List<string>();
 
-        public IProgressCallback StartLengthyOperation() { return new Progress(ProgressLog); }
+        public IProgressCallback StartLengthyOperation() { return new Progress(); }
     }
 
     /// <summary>The main window; its cursor, or the current one while there is no window.</summary>
