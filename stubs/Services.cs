@@ -59,7 +59,7 @@ namespace PELTELOR.ElreVia.Core.TargetSettings
 {
     using PELTELOR.ElreVia.Core.Device;
 
-    public enum SettingType { Boolean, Integer, String }
+    public enum SettingType { String }
 
     public interface ITargetSetting
     {
@@ -303,51 +303,12 @@ namespace PELTELOR.ElreVia.ComponentModel
         public IConverter GetConverterFromIEC() { return new IecConverter(); }
     }
 
-    /// <summary>The target settings of device types: sections of named settings.</summary>
+    /// <summary>The target settings of device types: no device type here has any.</summary>
     public class TargetSettingsManager : PELTELOR.ElreVia.TargetSettings.ITargetSettingsManager, ITargetSettingsList
     {
-        readonly Dictionary<IDeviceIdentification, SectionList> devices = new Dictionary<IDeviceIdentification, SectionList>();
-
         public ITargetSettingsList Settings { get { return this; } }
 
-        public ITargetSettings GetTargetSettingsById(IDeviceIdentification id)
-        {
-            SectionList s;
-            return id != null && devices.TryGetValue(id, out s) ? s : null;
-        }
-
-        /// <summary>Gives the devices with identification id the setting section/name.</summary>
-        public void Set(IDeviceIdentification id, string section, string name, SettingType type, object defaultValue)
-        {
-            SectionList sections;
-            if (!devices.TryGetValue(id, out sections))
-                devices[id] = sections = new SectionList();
-            Section s;
-            if (!sections.Map.TryGetValue(section, out s))
-                sections.Map[section] = s = new Section();
-            s.Map[name] = new Setting { Type = type, DefaultValue = defaultValue };
-        }
-
-        class SectionList : ITargetSettings, ITargetSectionList
-        {
-            public readonly Dictionary<string, Section> Map = new Dictionary<string, Section>();
-            public ITargetSectionList Sections { get { return this; } }
-            public ITargetSection this[string name] { get { Section s; return Map.TryGetValue(name, out s) ? s : null; } }
-        }
-
-        class Section : ITargetSection, ITargetSettingList
-        {
-            public readonly Dictionary<string, Setting> Map = new Dictionary<string, Setting>();
-            public ITargetSettingList Settings { get { return this; } }
-            public ITargetSetting this[string name] { get { Setting s; return Map.TryGetValue(name, out s) ? s : null; } }
-        }
-
-        class Setting : ITargetSetting
-        {
-            public SettingType Type { get; set; }
-            public string TypeName { get { return Type.ToString().ToLowerInvariant(); } }
-            public object DefaultValue { get; set; }
-        }
+        public ITargetSettings GetTargetSettingsById(IDeviceIdentification id) { return null; }
     }
 }
 
