@@ -21,8 +21,7 @@ namespace PELTELOR.ElreVia.Core.Components
     [AttributeUsage(AttributeTargets.Class)]
     public class SystemInterfaceAttribute : Attribute
     {
-        public SystemInterfaceAttribute(string interfaceName) { InterfaceName = interfaceName; }
-        public string InterfaceName { get; }
+        public SystemInterfaceAttribute(string interfaceName) { }
     }
 
     public interface ISystemInstanceRequiresInitialization
@@ -35,10 +34,7 @@ namespace PELTELOR.ElreVia.Core.Components
         public TypeNotFoundException(Guid typeGuid) : base("No type with guid " + typeGuid) { }
     }
 
-    public class MissingVersionConstraintException : Exception
-    {
-        public MissingVersionConstraintException(string message) : base(message) { }
-    }
+    public class MissingVersionConstraintException : Exception { }
 }
 
 namespace PELTELOR.ElreVia.Core.ComponentModel

@@ -91,8 +91,7 @@ namespace PELTELOR.ElreVia.Core.OnlineHelp
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class AssociatedOnlineHelpTopicAttribute : Attribute
     {
-        public AssociatedOnlineHelpTopicAttribute(string topic) { Topic = topic; }
-        public string Topic { get; }
+        public AssociatedOnlineHelpTopicAttribute(string topic) { }
     }
 }
 
