@@ -94,11 +94,10 @@ namespace PELTELOR.ElreVia.ComponentModel
 
         public IWinFormWrapper FrameForm { get; set; }
 
-        /// <summary>Registers the one shared instance for each type it is asked for under.</summary>
-        public void Register(object instance, params Type[] types)
+        /// <summary>Registers the one shared instance for the type it is asked for under.</summary>
+        public void Register(object instance, Type type)
         {
-            foreach (Type t in types)
-                singletons[t] = instance;
+            singletons[type] = instance;
         }
 
         public T Resolve<T>()
