@@ -49,13 +49,6 @@ namespace PELTELOR.ElreVia.DeviceObject
 
         public string Folder { get; }
 
-        public List<RepositoryEntry> Entries { get; } = new List<RepositoryEntry>();
-
-        public RepositoryEntry Find(int type, string id)
-        {
-            return Entries.LastOrDefault(e => e.Type == type && e.Id == id);
-        }
-
         /// <summary>
         /// Installs the file through the first registered converter that imports it. Returns the
         /// first description stored, or null when no converter took the file (the converter has
@@ -114,7 +107,6 @@ namespace PELTELOR.ElreVia.DeviceObject
 
             entry.DescriptionPath = Path.Combine(folder, entry.Id + ".devdesc.xml");
             File.WriteAllBytes(entry.DescriptionPath, description);
-            Entries.Add(entry);
             return entry;
         }
 
