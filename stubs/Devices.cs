@@ -293,7 +293,6 @@ namespace PELTELOR.ElreVia.ComponentModel
             TypeName = prototype.TypeName;
             Value = prototype.Value;
             VisibleName = prototype.VisibleName;
-            Description = prototype.Description;
             enumeration = prototype.enumeration;
             SubElements.AddRange(prototype.SubElements.Select(e => new DataElement(e.Identifier, e)));
         }
@@ -302,7 +301,6 @@ namespace PELTELOR.ElreVia.ComponentModel
         public string TypeName { get; }
         public string Value { get; set; }
         public string VisibleName { get; set; }
-        public string Description { get; set; }
         public DataElementCollection SubElements { get; } = new DataElementCollection();
         IDataElementCollection IDataElement.SubElements { get { return SubElements; } }
 
@@ -325,53 +323,28 @@ namespace PELTELOR.ElreVia.ComponentModel
 
     public class Parameter : DataElement, IParameter
     {
-        internal Parameter(long id, DataElement type, AccessRight onlineAccess, AccessRight offlineAccess, ChannelType channelType)
+        internal Parameter(long id, DataElement type, ChannelType channelType)
             : base(null, type)
         {
             Id = id;
-            OnlineAccess = onlineAccess;
-            OfflineAccess = offlineAccess;
             ChannelType = channelType;
         }
 
-        internal Parameter(Parameter p) : this(p.Id, p, p.OnlineAccess, p.OfflineAccess, p.ChannelType) { Section = p.Section; }
+        internal Parameter(Parameter p) : this(p.Id, p, p.ChannelType) { }
 
         public long Id { get; }
-        public AccessRight OnlineAccess { get; }
-        public AccessRight OfflineAccess { get; }
         public ChannelType ChannelType { get; }
-        public IParameterSection Section { get; internal set; }
 
         public string GetTypeString() { return TypeName; }
     }
 
     public class StringRef : IStringRef
     {
-        public StringRef(string ns, string id, string text)
-        {
-            Namespace = ns;
-            Identifier = id;
-            Text = text;
-        }
-
-        public string Namespace { get; }
-        public string Identifier { get; }
+        public StringRef(string text) { Text = text; }
         public string Text { get; }
     }
 
-    public class ParameterSection : IParameterSection
-    {
-        public ParameterSection(IStringRef name, IStringRef description, int id)
-        {
-            Name = name;
-            Description = description;
-            Id = id;
-        }
-
-        public IStringRef Name { get; }
-        public IStringRef Description { get; }
-        public int Id { get; }
-    }
+    public class ParameterSection : IParameterSection { }
 
     /// <summary>A connector's host parameters by id; a parameter's type is looked up in the device's types.</summary>
     public class ParameterSet : IParameterSet2, IStringTable
@@ -383,7 +356,7 @@ namespace PELTELOR.ElreVia.ComponentModel
 
         public IStringTable StringTable { get { return this; } }
 
-        public IStringRef CreateStringRef(string ns, string id, string defaultText) { return new StringRef(ns, id, defaultText); }
+        public IStringRef CreateStringRef(string ns, string id, string defaultText) { return new StringRef(defaultText); }
 
         public bool Contains(long id) { return parameters.ContainsKey(id); }
 
@@ -399,7 +372,7 @@ namespace PELTELOR.ElreVia.ComponentModel
         public IParameter AddParameter(long id, string name, AccessRight onlineAccess, AccessRight offlineAccess, ChannelType channelType, string type)
         {
             DataElement t;
-            Parameter p = new Parameter(id, types.TryGetValue(type, out t) ? t : new DataElement(null, type), onlineAccess, offlineAccess, channelType);
+            Parameter p = new Parameter(id, types.TryGetValue(type, out t) ? t : new DataElement(null, type), channelType);
             p.VisibleName = name;
             parameters.Add(id, p);
             return p;
@@ -407,13 +380,10 @@ namespace PELTELOR.ElreVia.ComponentModel
 
         public IParameter AddParameter(long id, IStringRef name, IStringRef description, AccessRight onlineAccess, AccessRight offlineAccess, ChannelType channelType, string type, IParameterSection section)
         {
-            Parameter p = (Parameter)AddParameter(id, ((StringRef)name).Text, onlineAccess, offlineAccess, channelType, type);
-            p.Description = ((StringRef)description).Text;
-            p.Section = section;
-            return p;
+            return AddParameter(id, ((StringRef)name).Text, onlineAccess, offlineAccess, channelType, type);
         }
 
-        public IParameterSection AddParameterSection(IStringRef name, IStringRef description, int id) { return new ParameterSection(name, description, id); }
+        public IParameterSection AddParameterSection(IStringRef name, IStringRef description, int id) { return new ParameterSection(); }
 
         public IEnumerator GetEnumerator() { return parameters.Values.GetEnumerator(); }
 
