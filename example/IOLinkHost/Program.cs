@@ -124,7 +124,7 @@ namespace IOLinkHost
                 editor.Save(true);
                 frame.Save();
                 foreach (Parameter p in frame.GetConnector(connector.ConnectorId, false).HostParameterSet)
-                    Console.WriteLine("{0} = {1}", p.Id, Value(p));
+                    Console.WriteLine("{0} {1} = {2}", p.Id, p.VisibleName, Value(p));
             };
             Application.Run(form);
             return 0;

@@ -223,6 +223,18 @@ namespace DeviceEditorIOLink.Tests
         }
 
         [Fact]
+        public void AddDialogsAcceptOKOnlyWithANameOfTwoCharacters()
+        {
+            foreach (Form dialog in new Form[] { new AddParameterDialog(), new AddProcessDataDialog() })
+            {
+                Control Field(string name) => (Control)dialog.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                Assert.False(Field("btnOK").Enabled);
+                Field("txtName").Text = "Sp";
+                Assert.True(Field("btnOK").Enabled);
+            }
+        }
+
+        [Fact]
         public void ValuesAreCodedAsIOLinkBytes()
         {
             TestHost.Start();
