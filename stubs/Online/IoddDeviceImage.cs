@@ -47,21 +47,20 @@ namespace PELTELOR.ElreVia.Core.Online
             foreach (XElement v in all(root, "Variable"))
             {
                 XElement type = typeOf(v);
-                int bits = Bits(type, typeOf);
-                var items = new List<int>();
+                byte[] value = Value((string)v.Attribute("defaultValue"), type, Bits(type, typeOf) + 7 >> 3);
+                var items = new List<(int Offset, int Bits)>();
                 foreach (XElement item in type.Elements().Where(c => c.Name.LocalName == "RecordItem").OrderBy(c => (int)c.Attribute("subindex")))
                 {
-                    int itemBits = Bits(typeOf(item), typeOf);
-                    // Only items on whole bytes, in subindex order from the first byte, can be accessed alone.
-                    if (itemBits % 8 != 0 || bits - (int)item.Attribute("bitOffset") - itemBits != items.Sum() * 8)
-                    {
-                        items.Clear();
-                        break;
-                    }
-                    items.Add(itemBits / 8);
+                    (int Offset, int Bits) at = ((int)item.Attribute("bitOffset"), Bits(typeOf(item), typeOf));
+                    // A record starts with its items' default values.
+                    string itemDefault = (string)all(v, "RecordItemInfo").FirstOrDefault(i => (int)i.Attribute("subindex") == (int)item.Attribute("subindex"))?.Attribute("defaultValue");
+                    SimulatedIOLinkDevice.SetBits(value, at, Value(itemDefault, typeOf(item), at.Bits + 7 >> 3));
+                    items.Add(at);
                 }
-                device.Define((int)v.Attribute("index"), Value((string)v.Attribute("defaultValue"), type, bits + 7 >> 3),
-                    (string)v.Attribute("accessRights") == "ro", items.ToArray());
+                // Items can be accessed alone unless the record says otherwise.
+                if (!((bool?)type.Attribute("subindexAccessSupported") ?? true))
+                    items.Clear();
+                device.Define((int)v.Attribute("index"), value, (string)v.Attribute("accessRights") == "ro", items.ToArray());
             }
             foreach (XElement r in all(root, "StdVariableRef"))
             {

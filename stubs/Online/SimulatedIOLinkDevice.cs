@@ -23,7 +23,7 @@ namespace PELTELOR.ElreVia.Core.Online
         {
             public byte[] Value, Default;
             public bool ReadOnly;
-            public int[] Items;
+            public (int Offset, int Bits)[] Items;
         }
 
         readonly Dictionary<int, Parameter> isdu = new Dictionary<int, Parameter>();
@@ -66,9 +66,22 @@ namespace PELTELOR.ElreVia.Core.Online
 
         /// <summary>
         /// Gives the device a parameter. Its items, one per subindex from 1, take the given number
-        /// of bytes each; without items only the whole record (subindex 0) can be accessed.
+        /// of bytes each from the first byte; without items only the whole record (subindex 0) can
+        /// be accessed.
         /// </summary>
         public void Define(int index, byte[] value, bool readOnly = false, params int[] items)
+        {
+            var at = new (int Offset, int Bits)[items.Length];
+            for (int i = 0, end = value.Length * 8; i < items.Length; end -= items[i++] * 8)
+                at[i] = (end - items[i] * 8, items[i] * 8);
+            Define(index, value, readOnly, at);
+        }
+
+        /// <summary>
+        /// Gives the device a parameter whose items, one per subindex from 1, lie at the given bit
+        /// offset (counted from the record's last bit) and bit length.
+        /// </summary>
+        public void Define(int index, byte[] value, bool readOnly, (int Offset, int Bits)[] items)
         {
             isdu[index] = new Parameter { Value = value, Default = (byte[])value.Clone(), ReadOnly = readOnly, Items = items };
         }
@@ -84,15 +97,13 @@ namespace PELTELOR.ElreVia.Core.Online
         {
             data = null;
             Parameter p;
-            int offset, length;
             if (index == SystemCommandIndex)
                 return AccessDenied;
             if (!isdu.TryGetValue(index, out p))
                 return IndexNotAvailable;
-            if (!Locate(p, subindex, out offset, out length))
+            if (subindex > p.Items.Length)
                 return SubindexNotAvailable;
-            data = new byte[length];
-            Array.Copy(p.Value, offset, data, 0, length);
+            data = subindex == 0 ? (byte[])p.Value.Clone() : GetBits(p.Value, p.Items[subindex - 1]);
             return 0;
         }
 
@@ -100,15 +111,15 @@ namespace PELTELOR.ElreVia.Core.Online
         public ushort Write(int index, int subindex, byte[] data)
         {
             Parameter p;
-            int offset, length;
             if (index == SystemCommandIndex)
                 return subindex != 0 ? SubindexNotAvailable : data.Length != 1 ? LengthMismatch(data.Length, 1) : Command(data[0]);
             if (!isdu.TryGetValue(index, out p))
                 return IndexNotAvailable;
             if (p.ReadOnly)
                 return AccessDenied;
-            if (!Locate(p, subindex, out offset, out length))
+            if (subindex > p.Items.Length)
                 return SubindexNotAvailable;
+            int length = subindex == 0 ? p.Value.Length : p.Items[subindex - 1].Bits + 7 >> 3;
             if (p.Items.Length > 0 && data.Length != length)
                 return LengthMismatch(data.Length, length);
             Action store = () =>
@@ -116,7 +127,7 @@ namespace PELTELOR.ElreVia.Core.Online
                 if (subindex == 0)
                     p.Value = (byte[])data.Clone();
                 else
-                    Array.Copy(data, 0, p.Value, offset, length);
+                    SetBits(p.Value, p.Items[subindex - 1], data);
             };
             if (download != null)
                 download.Add(store);
@@ -136,18 +147,25 @@ namespace PELTELOR.ElreVia.Core.Online
             return given > expected ? LengthOverrun : LengthUnderrun;
         }
 
-        static bool Locate(Parameter p, int subindex, out int offset, out int length)
+        /// <summary>An item's bits, right-aligned in the whole bytes they take (most significant first).</summary>
+        static byte[] GetBits(byte[] record, (int Offset, int Bits) item)
         {
-            offset = 0;
-            length = p.Value.Length;
-            if (subindex == 0)
-                return true;
-            if (subindex > p.Items.Length)
-                return false;
-            for (int i = 0; i < subindex - 1; i++)
-                offset += p.Items[i];
-            length = p.Items[subindex - 1];
-            return true;
+            var data = new byte[item.Bits + 7 >> 3];
+            for (int i = 0; i < item.Bits; i++)
+                if ((record[record.Length - 1 - (item.Offset + i >> 3)] >> (item.Offset + i & 7) & 1) != 0)
+                    data[data.Length - 1 - (i >> 3)] |= (byte)(1 << (i & 7));
+            return data;
+        }
+
+        /// <summary>Puts the item's value, right-aligned in whole bytes, at its bits; the other bits stay.</summary>
+        internal static void SetBits(byte[] record, (int Offset, int Bits) item, byte[] data)
+        {
+            for (int i = 0; i < item.Bits; i++)
+            {
+                int at = record.Length - 1 - (item.Offset + i >> 3), bit = 1 << (item.Offset + i & 7);
+                bool set = (data[data.Length - 1 - (i >> 3)] >> (i & 7) & 1) != 0;
+                record[at] = (byte)(set ? record[at] | bit : record[at] & ~bit);
+            }
         }
 
         /// <summary>
