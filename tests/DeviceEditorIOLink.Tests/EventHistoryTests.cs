@@ -116,6 +116,16 @@ namespace DeviceEditorIOLink.Tests
             Assert.Equal(new[] { "Lens dirty: Clean the lens" }, Shown());
         }
 
+        [Fact]
+        public void EnumerationElementConversionRejectsEntriesWithoutPort()
+        {
+            var events = (IEnumerationDataElement)connector.HostParameterSet.GetParameter(Constants.LASTEVENT);
+            Assert.Equal("Lens dirty", EventHistoryItemConverter.ToListViewItem(new Entry(connector, "Port=2, Mode=64, Type=16, EventCode=6144"), Port, events).SubItems[3].Text);
+            Assert.Null(EventHistoryItemConverter.ToListViewItem(new Entry(connector, "Port=1, Mode=64, Type=16, EventCode=6144"), Port, events));
+            Assert.Throws<IoLinkEditorException>(() => EventHistoryItemConverter.ToListViewItem(new Entry(connector, "Mode=64, Type=16, EventCode=6144"), Port, events));
+            Assert.Throws<IoLinkEditorException>(() => EventHistoryItemConverter.ToListViewItem(new Entry(connector, ""), Port, events));
+        }
+
         class Entry : ILoggerEntries
         {
             public Entry(IConnector connector, string info) { ErrorID = Instance(connector); Info = info; }

@@ -89,14 +89,14 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Events
 
             ParseMessage(e.Info);
 
-            if (values["Port"] != port)
-            {
-                return null;
-            }
-
             if (!valid)
             {
                 throw new IoLinkEditorException("Invalid logger entry.");
+            }
+
+            if (values["Port"] != port)
+            {
+                return null;
             }
 
             return new ListViewItem(new[]
