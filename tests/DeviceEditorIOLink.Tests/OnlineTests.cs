@@ -102,5 +102,33 @@ namespace DeviceEditorIOLink.Tests
             Assert.Equal(new[] { "6147", "6148", "65425", "6145", "6146" }, plc.ReadLogger().Select(e => e.Info.Substring(e.Info.LastIndexOf('=') + 1)));
             Assert.All(plc.ReadLogger(), e => Assert.Equal(7u, e.ErrorID));
         }
+
+        [Fact]
+        public void BlockCutShortLeavesTheNextRunOutsideABlock()
+        {
+            // Nothing is plugged at port 2 yet, so the master answers the opening command "not active".
+            handler.Port = 2;
+            handler.Work(new List<IIOLinkService>
+            {
+                new WriteParameterService(0x40, 0, null, Record("a"), new byte[] { 9, 9 }),
+                new WriteParameterService(0x41, 0, null, Record("b"), new byte[] { 9 }),
+            }, true, true);
+            Assert.Equal(Strings.ParameterProgressNotActive, LastMessage());
+
+            SimulatedIOLinkDevice plugged = plc.Attach(2, 0x1234, 0x56789A, "DEV-2");
+            plugged.Define(0x40, new byte[] { 1, 2 }, false, 1, 1);
+            plugged.Define(0x41, new byte[] { 3 });
+            handler.Work(new List<IIOLinkService>
+            {
+                new WriteParameterService(0x40, 0, null, Record("w40"), new byte[] { 5, 6 }),
+                new WriteParameterService(0x41, 0, null, Record("w41"), new byte[] { 7 }),
+            }, false, true);
+
+            Assert.Equal(new[] { "w40 WriteOk ", "w41 WriteOk " }, results);
+            Assert.Equal(new byte[] { 5, 6 }, plugged[0x40]);
+            // Outside a block the writes are followed by parameter store.
+            plc.Connect();
+            Assert.Equal(new[] { "Port=2, Mode=64, Type=16, EventCode=65425" }, plc.ReadLogger().Select(e => e.Info));
+        }
     }
 }

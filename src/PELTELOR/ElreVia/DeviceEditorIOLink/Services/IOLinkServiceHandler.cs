@@ -125,6 +125,9 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 			}
 
 			this._dataStorage = dataStorage;
+			// Each run starts outside a block, even when an earlier block run was cut short.
+			blockMode = BlockParameterState.NoBlock;
+			blockResults.Clear();
             
 			// A single service is never wrapped in a block. The opening command goes to index 2,
 			// subindex 0, and its mode follows the first service only: reads open with
@@ -228,6 +231,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 		{
 			if (!device.IsConnected)
 			{
+				services.Clear();
 				EndProgress();
 				return;
 			}
@@ -264,6 +268,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 				services.Clear();
 				EndProgress();
 				IOLinkMessage.PostMessage(Severity.Error, e.Message);
+				Work();
 				return;
 			}
 			CheckResult(service, res, values);
@@ -290,7 +295,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 						{
 							IOLinkMessage.PostMessage(Severity.Error, Strings.ParameterInvalidRequest);
 						}
-						return;
+						break;
 					}
 					BusyProgress();
 					Thread.Sleep(100);
