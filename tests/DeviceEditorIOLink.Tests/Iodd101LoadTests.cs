@@ -1,10 +1,12 @@
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Xml.Serialization;
 using PELTELOR.ElreVia.ComponentModel;
 using PELTELOR.ElreVia.DeviceEditorIOLink;
 using PELTELOR.ElreVia.DeviceEditorIOLink.IODD_generic;
 using Xunit;
+using V101 = PELTELOR.ElreVia.DeviceEditorIOLink.IODD_101;
 
 namespace DeviceEditorIOLink.Tests
 {
@@ -98,6 +100,15 @@ namespace DeviceEditorIOLink.Tests
             IOLinkPhysicalLayerT layer = tools.IODD.CommNetworkProfile.TransportLayers.PhysicalLayer;
             Assert.Equal(IOLinkPhysicalLayerTBitrate.COM2, layer.Bitrate);
             Assert.Equal(2u, layer.Physics);
+        }
+
+        [Fact]
+        public void StandardDocumentsAreReadByTheRootNamesOfTheirTypes()
+        {
+            using (Stream s = TestHost.Open(File + "-de.xml"))
+                Assert.Equal("de", ((V101.ExternalTextDocumentT)new XmlSerializer(typeof(V101.ExternalTextDocumentT)).Deserialize(s)).Language.Lang);
+            using (Stream s = PELTELOR.ElreVia.DeviceEditorIOLink.Resources.ResourceManager.GetStreamFromResource("IODD_101.Resources.IODD-StandardDefinitions1.0.1.xml"))
+                Assert.NotNull(((V101.IODDStandardDefinitionsT)new XmlSerializer(typeof(V101.IODDStandardDefinitionsT)).Deserialize(s)).VariableCollection);
         }
 
         [Fact]

@@ -4,10 +4,12 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Threading;
+using System.Xml.Serialization;
 using PELTELOR.ElreVia.ComponentModel;
 using PELTELOR.ElreVia.DeviceEditorIOLink;
 using PELTELOR.ElreVia.DeviceEditorIOLink.IODD_generic;
 using Xunit;
+using V11 = PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11;
 
 namespace DeviceEditorIOLink.Tests
 {
@@ -98,6 +100,17 @@ namespace DeviceEditorIOLink.Tests
                 Thread.CurrentThread.CurrentUICulture = ui;
                 cache.SetValue(null, null);
             }
+        }
+
+        [Fact]
+        public void StandardDocumentsAreReadByTheRootNamesOfTheirTypes()
+        {
+            using (Stream s = TestHost.Open("Example-Sensor-20240101-IODD1.1-de.xml"))
+                Assert.Equal("de", ((V11.ExternalTextDocumentT)new XmlSerializer(typeof(V11.ExternalTextDocumentT)).Deserialize(s)).Language.Lang);
+            using (Stream s = PELTELOR.ElreVia.DeviceEditorIOLink.Resources.ResourceManager.GetStreamFromResource("IODD_11.Resources.IODD-StandardDefinitions1.1.xml"))
+                Assert.NotNull(((V11.IODDStandardDefinitionsT)new XmlSerializer(typeof(V11.IODDStandardDefinitionsT)).Deserialize(s)).VariableCollection);
+            using (Stream s = PELTELOR.ElreVia.DeviceEditorIOLink.Resources.ResourceManager.GetStreamFromResource("IODD_11.Resources.IODD-StandardUnitDefinitions1.1.xml"))
+                Assert.NotEmpty(((V11.IODDStandardUnitDefinitionsT)new XmlSerializer(typeof(V11.IODDStandardUnitDefinitionsT)).Deserialize(s)).UnitCollection.Unit);
         }
 
         [Fact]

@@ -246,7 +246,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.io-link.com/IODD/2010/10", TypeName="IODDStandardDefinitionsT")]
-    [System.Xml.Serialization.XmlRootAttribute("IODDStandardDefinitions", Namespace="http://www.io-link.com/IODD/2010/10", IsNullable=false, ElementName="IODDStandardDefinitionsT")]
+    [System.Xml.Serialization.XmlRootAttribute("IODDStandardDefinitions", Namespace="http://www.io-link.com/IODD/2010/10", IsNullable=false)]
     [TypeConverter(typeof(ExpandableObjectConverter))]
     public class IODDStandardDefinitionsT {
 
@@ -450,7 +450,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.io-link.com/IODD/2010/10", TypeName="IODDStandardUnitDefinitionsT")]
-    [System.Xml.Serialization.XmlRootAttribute("IODDStandardUnitDefinitions", Namespace="http://www.io-link.com/IODD/2010/10", IsNullable=false, ElementName="IODDStandardUnitDefinitionsT")]
+    [System.Xml.Serialization.XmlRootAttribute("IODDStandardUnitDefinitions", Namespace="http://www.io-link.com/IODD/2010/10", IsNullable=false)]
     [TypeConverter(typeof(ExpandableObjectConverter))]
     public class IODDStandardUnitDefinitionsT {
 

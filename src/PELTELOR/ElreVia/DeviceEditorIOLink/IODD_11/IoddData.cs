@@ -94,7 +94,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11 {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.io-link.com/IODD/2010/10", TypeName="ExternalTextDocumentT")]
-    [System.Xml.Serialization.XmlRootAttribute("ExternalTextDocument", Namespace="http://www.io-link.com/IODD/2010/10", IsNullable=false, ElementName="ExternalTextDocumentT")]
+    [System.Xml.Serialization.XmlRootAttribute("ExternalTextDocument", Namespace="http://www.io-link.com/IODD/2010/10", IsNullable=false)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wscf", "0.8.0.0")]
