@@ -102,7 +102,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink
 			System.Xml.XmlReader Reader = System.Xml.XmlReader.Create(DevDesc);
 
 			//Deserialize the object
-			this.DevDesc = (DeviceDescription)xmlSerializer.Deserialize(Reader);
+			using (DevDesc)
+				this.DevDesc = (DeviceDescription)xmlSerializer.Deserialize(Reader);
 		}
 
 		#endregion

@@ -30,11 +30,12 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_101 {
 			if(genericUnits == null) {
                 XmlSerializer unitsSerializer = S_IODDStandardUnitDefinitionsTSerializer.Value;
                 IODDStandardUnitDefinitionsT units;
-                XmlReader unitContentReader = XmlReader.Create(ResourceManager.GetStreamFromResource("IODD_101.Resources.IODD-StandardUnitDefinitions1.0.1.xml"));
-                units = (IODDStandardUnitDefinitionsT)unitsSerializer.Deserialize(unitContentReader);
+                using (Stream unitContent = ResourceManager.GetStreamFromResource("IODD_101.Resources.IODD-StandardUnitDefinitions1.0.1.xml"))
+                    units = (IODDStandardUnitDefinitionsT)unitsSerializer.Deserialize(XmlReader.Create(unitContent));
 				XmlSerializer unitsTextSerializer = S_ExternalTextDocumentTSerializer.Value;
-				unitContentReader = XmlReader.Create(ResourceManager.GetStreamFromResource("IODD_101.Resources.IODD-StandardUnitDefinitions1.0.1-de.xml"));
-                ExternalTextDocumentT unitsTexts = (ExternalTextDocumentT)unitsTextSerializer.Deserialize(unitContentReader);
+                ExternalTextDocumentT unitsTexts;
+				using (Stream unitContent = ResourceManager.GetStreamFromResource("IODD_101.Resources.IODD-StandardUnitDefinitions1.0.1-de.xml"))
+                    unitsTexts = (ExternalTextDocumentT)unitsTextSerializer.Deserialize(XmlReader.Create(unitContent));
                 // The German unit texts are merged into the English set before the units are
                 // copied, so the cached result holds both.
                 addLanguage(units.ExternalTextCollection, unitsTexts.Language);
@@ -62,8 +63,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_101 {
 			iodd = (IODevice)serializer.Deserialize(reader);
 
 			serializer = S_IODDStandardDefinitionsTSerializer.Value;
-			reader = XmlReader.Create(ResourceManager.GetStreamFromResource("IODD_101.Resources.IODD-StandardDefinitions1.0.1.xml"));
-			standardDefinitions = (IODDStandardDefinitionsT)serializer.Deserialize(reader);
+			using (Stream resource = ResourceManager.GetStreamFromResource("IODD_101.Resources.IODD-StandardDefinitions1.0.1.xml"))
+				standardDefinitions = (IODDStandardDefinitionsT)serializer.Deserialize(XmlReader.Create(resource));
 
 			// This must run after standardDefinitions is loaded. addStdVariableRef reads that
 			// object and changes it.
@@ -77,8 +78,9 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_101 {
                 addLanguage(iodd.ExternalTextCollection, lang);
             }
 			serializer = S_ExternalTextDocumentTSerializer.Value;
-			reader = XmlReader.Create(ResourceManager.GetStreamFromResource("IODD_101.Resources.IODD-StandardDefinitions1.0.1-de.xml"));
-			ExternalTextDocumentT standardDefinitionsTexts = (ExternalTextDocumentT)serializer.Deserialize(reader);
+			ExternalTextDocumentT standardDefinitionsTexts;
+			using (Stream resource = ResourceManager.GetStreamFromResource("IODD_101.Resources.IODD-StandardDefinitions1.0.1-de.xml"))
+				standardDefinitionsTexts = (ExternalTextDocumentT)serializer.Deserialize(XmlReader.Create(resource));
 			addLanguage(iodd.ExternalTextCollection, standardDefinitionsTexts.Language);
 		}
 

@@ -41,17 +41,19 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11
          {
             XmlSerializer xmlSerializerIODDStandardUnitDefinitionsT = IODDLoader.S_IODDStandardUnitDefinitionsTSerializer.Value;
             IODDStandardUnitDefinitionsT unitDefinitions;
-            XmlReader reader = XmlReader.Create(Resources.ResourceManager.GetStreamFromResource("IODD_11.Resources.IODD-StandardUnitDefinitions1.1.xml"));
-            unitDefinitions = (IODDStandardUnitDefinitionsT)xmlSerializerIODDStandardUnitDefinitionsT.Deserialize(reader);
+            using (Stream resource = Resources.ResourceManager.GetStreamFromResource("IODD_11.Resources.IODD-StandardUnitDefinitions1.1.xml"))
+               unitDefinitions = (IODDStandardUnitDefinitionsT)xmlSerializerIODDStandardUnitDefinitionsT.Deserialize(XmlReader.Create(resource));
 
             XmlSerializer xmlSerializerExternalTextDocumentT = IODDLoader.S_ExternalTextDocumentTSerializer.Value;
-            reader = XmlReader.Create(Resources.ResourceManager.GetStreamFromResource("IODD_11.Resources.IODD-StandardUnitDefinitions1.1-de.xml"));
-            var textDocumentDE = (ExternalTextDocumentT)xmlSerializerExternalTextDocumentT.Deserialize(reader);
+            ExternalTextDocumentT textDocumentDE;
+            using (Stream resource = Resources.ResourceManager.GetStreamFromResource("IODD_11.Resources.IODD-StandardUnitDefinitions1.1-de.xml"))
+               textDocumentDE = (ExternalTextDocumentT)xmlSerializerExternalTextDocumentT.Deserialize(XmlReader.Create(resource));
             addLanguage(unitDefinitions.ExternalTextCollection, textDocumentDE.Language);
 
             XmlSerializer xmlSerializerExternalTextDocumentT1 = IODDLoader.S_ExternalTextDocumentTSerializer.Value;
-            reader = XmlReader.Create(Resources.ResourceManager.GetStreamFromResource("IODD_11.Resources.IODD-StandardUnitDefinitions1.1-fr.xml"));
-            var textDocumentFR = (ExternalTextDocumentT)xmlSerializerExternalTextDocumentT1.Deserialize(reader);
+            ExternalTextDocumentT textDocumentFR;
+            using (Stream resource = Resources.ResourceManager.GetStreamFromResource("IODD_11.Resources.IODD-StandardUnitDefinitions1.1-fr.xml"))
+               textDocumentFR = (ExternalTextDocumentT)xmlSerializerExternalTextDocumentT1.Deserialize(XmlReader.Create(resource));
             addLanguage(unitDefinitions.ExternalTextCollection, textDocumentFR.Language);
 
             //convert to generic
@@ -77,8 +79,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11
          // The standard definitions are deserialized again on every load. addStdVariableRef and
          // addDirectParameterOverlay change their datatype objects in place and put those objects
          // into the device's variables, so a previous load's edits are never reused.
-         reader = XmlReader.Create(Resources.ResourceManager.GetStreamFromResource("IODD_11.Resources.IODD-StandardDefinitions1.1.xml"));
-         this.standardDefinitions = (IODDStandardDefinitionsT)xmlSerializerIODDStandardDefinitionsT.Deserialize(reader);
+         using (Stream resource = Resources.ResourceManager.GetStreamFromResource("IODD_11.Resources.IODD-StandardDefinitions1.1.xml"))
+            this.standardDefinitions = (IODDStandardDefinitionsT)xmlSerializerIODDStandardDefinitionsT.Deserialize(XmlReader.Create(resource));
 
          // Order matters. Standard datatype refs are resolved first so addStdVariableRef sees
          // concrete types. The direct parameter overlay goes after the standard variables, so it
@@ -105,13 +107,15 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11
          }
 
          XmlSerializer xmlSerializerExternalTextDocumentT = IODDLoader.S_ExternalTextDocumentTSerializer.Value;
-         reader = XmlReader.Create(Resources.ResourceManager.GetStreamFromResource("IODD_11.Resources.IODD-StandardDefinitions1.1-de.xml"));
-         ExternalTextDocumentT textDocumentDE = (ExternalTextDocumentT)xmlSerializerExternalTextDocumentT.Deserialize(reader);
+         ExternalTextDocumentT textDocumentDE;
+         using (Stream resource = Resources.ResourceManager.GetStreamFromResource("IODD_11.Resources.IODD-StandardDefinitions1.1-de.xml"))
+            textDocumentDE = (ExternalTextDocumentT)xmlSerializerExternalTextDocumentT.Deserialize(XmlReader.Create(resource));
          addLanguage(this.iodd.ExternalTextCollection, textDocumentDE.Language);
 
          XmlSerializer xmlSerializerExternalTextDocumentT1 = IODDLoader.S_ExternalTextDocumentTSerializer.Value;
-         reader = XmlReader.Create(Resources.ResourceManager.GetStreamFromResource("IODD_11.Resources.IODD-StandardDefinitions1.1-fr.xml"));
-         ExternalTextDocumentT textDocumentFR = (ExternalTextDocumentT)xmlSerializerExternalTextDocumentT1.Deserialize(reader);
+         ExternalTextDocumentT textDocumentFR;
+         using (Stream resource = Resources.ResourceManager.GetStreamFromResource("IODD_11.Resources.IODD-StandardDefinitions1.1-fr.xml"))
+            textDocumentFR = (ExternalTextDocumentT)xmlSerializerExternalTextDocumentT1.Deserialize(XmlReader.Create(resource));
          addLanguage(this.iodd.ExternalTextCollection, textDocumentFR.Language);
       }
 
@@ -687,7 +691,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11
             case "Hex": return IODD_generic.TDisplayFormat.Hex;
             case "Dec": return IODD_generic.TDisplayFormat.Dec;
             default:
-               if(source.Substring(0, 3) == "Dec")
+               if(source.Length >= 3 && source.Substring(0, 3) == "Dec")
                {
                   return IODD_generic.TDisplayFormat.DecX;
                }

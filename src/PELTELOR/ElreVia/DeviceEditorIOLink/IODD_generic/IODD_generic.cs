@@ -33,9 +33,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_generic
 
         public DeviceIdentityT()
         {
-            // The variant collection is created with its parameterless constructor, which leaves
-            // its inner DeviceVariant list null. Callers must assign a list before adding
-            // variants.
+            // The variant collection is created with its parameterless constructor, which starts
+            // with an empty DeviceVariant list.
             this.deviceVariantCollectionField = new DeviceVariantCollectionT();
             // Assigned through the property, which has no null check, so this is just the initial
             // empty list.
@@ -235,12 +234,9 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_generic
             this.deviceVariantField = deviceVariant;
         }
 
-        /// <summary>
-        /// Leaves DeviceVariant null, unlike the other collection types here, which start with an
-        /// empty list.
-        /// </summary>
         public DeviceVariantCollectionT()
         {
+            this.deviceVariantField = new System.Collections.Generic.List<DeviceVariantT>();
         }
 
         public System.Collections.Generic.List<DeviceVariantT> DeviceVariant

@@ -138,9 +138,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Installer
                 string lcId = file1OhneEnding.Substring(file1OhneEnding.Length - 3, 3);
                 devDescTools.AddAdditionalFile(Path.GetFileName(file1), "IODDLanguageFile" + lcId);
 
-                Stream stream1 = AuthFile.Open(file1, FileMode.Open, FileAccess.Read);
-                ioddTools.AddAdditionalLanguageFile(stream1);
-                stream1.Close();
+                using (Stream stream1 = AuthFile.Open(file1, FileMode.Open, FileAccess.Read))
+                    ioddTools.AddAdditionalLanguageFile(stream1);
             }
 
             // Runs after all language files are loaded so their texts are included.
