@@ -87,6 +87,14 @@ namespace DeviceEditorIOLink.Tests
         }
 
         [Fact]
+        public void RefusesAFileThatIsNoIodd()
+        {
+            Assert.Null(Install(Copy(Sensor, Encoding.UTF8.GetBytes("<IODevice xmlns=\"http://www.io-link.com/IODD/2010/10\"><ProfileBody>"))));
+
+            Assert.StartsWith(Strings.InvalidIODDFileFormat, StandIn.MessageService.Shown.Last());
+        }
+
+        [Fact]
         public void RefusesAWrongStampCrc()
         {
             byte[] bytes = File.ReadAllBytes(TestHost.Data(Sensor));

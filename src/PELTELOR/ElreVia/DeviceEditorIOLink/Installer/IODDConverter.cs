@@ -113,6 +113,9 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Installer
             // Parsed before the check because the check compares the file's bytes with the
             // Stamp.Crc and profile header read from it.
             ioddTools.LoadIODD(stream);
+            // A file that does not parse has been reported by LoadIODD and gives no model.
+            if (ioddTools.IODD == null)
+                return false;
 
             // check file
             if (!CheckIODDFile(stream))
