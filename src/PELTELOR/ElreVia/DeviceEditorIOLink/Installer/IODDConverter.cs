@@ -113,6 +113,9 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Installer
             // Parsed before the check because the check compares the file's bytes with the
             // Stamp.Crc and profile header read from it.
             ioddTools.LoadIODD(stream);
+            // A file that does not parse has been reported by LoadIODD and gives no model.
+            if (ioddTools.IODD == null)
+                return false;
 
             // check file
             if (!CheckIODDFile(stream))
@@ -138,9 +141,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Installer
                 string lcId = file1OhneEnding.Substring(file1OhneEnding.Length - 3, 3);
                 devDescTools.AddAdditionalFile(Path.GetFileName(file1), "IODDLanguageFile" + lcId);
 
-                Stream stream1 = AuthFile.Open(file1, FileMode.Open, FileAccess.Read);
-                ioddTools.AddAdditionalLanguageFile(stream1);
-                stream1.Close();
+                using (Stream stream1 = AuthFile.Open(file1, FileMode.Open, FileAccess.Read))
+                    ioddTools.AddAdditionalLanguageFile(stream1);
             }
 
             // Runs after all language files are loaded so their texts are included.
