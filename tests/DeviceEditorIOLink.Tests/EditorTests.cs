@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -7,6 +8,7 @@ using PELTELOR.ElreVia.ComponentModel;
 using PELTELOR.ElreVia.DeviceEditor;
 using PELTELOR.ElreVia.DeviceEditorIOLink;
 using PELTELOR.ElreVia.DeviceEditorIOLink.Editor;
+using PELTELOR.ElreVia.DeviceEditorIOLink.IODD_generic;
 using PELTELOR.ElreVia.DeviceObject;
 using Xunit;
 
@@ -276,6 +278,53 @@ namespace DeviceEditorIOLink.Tests
             VariableInstance span = Coded(tools, "TimeSpanT", 64);
             Assert.Equal(new byte[] { 0xFF, 0xFF, 0xFF, 0xFE, 0x80, 0, 0, 0 }, Encoded(TimeSpan.FromSeconds(-1.5), span));
             Assert.Equal(TimeSpan.FromTicks(-15000001), Decoded(Encoded(TimeSpan.FromTicks(-15000001), span), span));
+        }
+
+        [Fact]
+        public void TypedTextGivesItsValueOrAFormatError()
+        {
+            TestHost.Start();
+            IODDTools tools = new IODDTools(Constants.CT_IOLINK_DEVICE_11);
+            tools.LoadIODD(TestHost.Open(Generic));
+            VariableInstance uint16 = Coded(tools, "UIntegerT", 16);
+            VariableInstance int64 = Coded(tools, "IntegerT", 64);
+            UIVariableRefT hex = new UIVariableRefT { DisplayFormat = TDisplayFormat.Hex };
+            UIVariableRefT dec = new UIVariableRefT();
+
+            Assert.Equal(0x1BUL, ValueConverter.getObjectFromString("1bh", hex, uint16));
+            Assert.Equal(0xBBL, ValueConverter.getObjectFromString("bb", hex, int64));
+            Assert.Throws<FormatException>(() => ValueConverter.getObjectFromString("12x", hex, uint16));
+            Assert.Throws<FormatException>(() => ValueConverter.getObjectFromString("ten", dec, uint16));
+            Assert.Throws<FormatException>(() => ValueConverter.getObjectFromString("ten", dec, int64));
+            Assert.Throws<FormatException>(() => ValueConverter.getObjectFromString("ten", new UIVariableRefT { Offset = 5 }, Coded(tools, "Float32T", 32)));
+
+            // a time span is shown in the form its default value has in the IODD, and read back
+            VariableInstance span = Coded(tools, "TimeSpanT", 64);
+            Assert.Equal("-PT1.5S", ValueConverter.getStringFromObject(TimeSpan.FromSeconds(-1.5), dec, tools));
+            Assert.Equal(TimeSpan.FromSeconds(90.25), ValueConverter.getObjectFromString(ValueConverter.getStringFromObject(TimeSpan.FromSeconds(90.25), dec, tools), dec, span));
+        }
+
+        [Fact]
+        public void ScaledValuesAreShownAndReadWithADotInEveryCulture()
+        {
+            TestHost.Start();
+            IODDTools tools = new IODDTools(Constants.CT_IOLINK_DEVICE_11);
+            tools.LoadIODD(TestHost.Open(Generic));
+            UIVariableRefT tenths = new UIVariableRefT { Gradient = 0.1m };
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(15L, ValueConverter.getObjectFromString("1.5", tenths, Coded(tools, "IntegerT", 16)));
+                Assert.Equal("1.5", ValueConverter.getStringFromObject(15L, tenths, tools));
+                Assert.Equal(15UL, ValueConverter.getObjectFromString(ValueConverter.getStringFromObject(15UL, tenths, tools), tenths, Coded(tools, "UIntegerT", 16)));
+                Assert.Equal(1.5f, ValueConverter.getObjectFromString(ValueConverter.getStringFromObject(1.5f, new UIVariableRefT(), tools), new UIVariableRefT(), Coded(tools, "Float32T", 32)));
+                Assert.Equal(123456790UL, ValueConverter.getObjectFromString(ValueConverter.getStringFromObject(123456789UL, new UIVariableRefT(), tools), new UIVariableRefT(), Coded(tools, "UIntegerT", 32)));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]

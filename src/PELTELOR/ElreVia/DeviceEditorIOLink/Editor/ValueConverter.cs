@@ -39,9 +39,9 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 
                 case TDisplayFormat.Default:
                 case TDisplayFormat.Dec:
-                    // G8 uses the current culture and keeps at most 8 significant digits,
-                    // switching to exponent form for larger values.
-                    text = decVal.ToString("G8");
+                    // G8 keeps at most 8 significant digits, switching to exponent form for
+                    // larger values; a dot separator, the form the parsers read.
+                    text = decVal.ToString("G8", CultureInfo.InvariantCulture);
                     break;
             }
             return text;
@@ -69,7 +69,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 
                 case TDisplayFormat.Default:
                 case TDisplayFormat.Dec:
-                    text = decVal.ToString("G8");
+                    text = decVal.ToString("G8", CultureInfo.InvariantCulture);
                     break;
             }
             return text;
@@ -90,7 +90,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 
                 case TDisplayFormat.Default:
                 case TDisplayFormat.Dec:
-                    text = doubleVal.ToString("G8");
+                    text = doubleVal.ToString("G8", CultureInfo.InvariantCulture);
                     break;
             }
             return text;
@@ -119,7 +119,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 
         private static string getStringFromTimeSpan(TimeSpan value)
         {
-            return value.ToString();
+            // Seconds in the form getTimeSpanFromString reads, e.g. "-PT1.5S".
+            return (value < TimeSpan.Zero ? "-" : "") + "PT" + ((decimal)value.Duration().Ticks / TimeSpan.TicksPerSecond).ToString(CultureInfo.InvariantCulture) + "S";
         }
 
         public static string getStringFromObject(object value, UIVariableRefT variableRef, IODDTools ioddTools)
@@ -178,8 +179,9 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
                 return 0;
             }
 
-            //Remove chars which are sometimes appended
-            value = value.Replace("b", "");
+            //Remove chars which are sometimes appended; b is a digit in hex text
+            if (variableRef.DisplayFormat != TDisplayFormat.Hex)
+                value = value.Replace("b", "");
             value = value.Replace("h", "");
             // Lets boolean text be parsed as 0 or 1.
             value = value.Replace("true", "1");
@@ -205,13 +207,11 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
                         result = binaryStringToUlong(value);
                         break;
                     case TDisplayFormat.Hex:
-                        // A failed TryParse leaves 0, so invalid hex or decimal text silently
-                        // becomes 0.
-                        UInt64.TryParse(value, NumberStyles.HexNumber, null, out result);
+                        // Invalid hex or decimal text throws FormatException.
+                        result = UInt64.Parse(value, NumberStyles.HexNumber, null);
                         break;
                     default:
-                        decimal decVal;
-                        Decimal.TryParse(value, NumberStyles.Any, null, out decVal);
+                        decimal decVal = Decimal.Parse(value, NumberStyles.Any, CultureInfo.InvariantCulture);
                         // Casting decimal truncates the fraction and throws OverflowException if
                         // the value is out of range.
                         result = (UInt64)decVal;
@@ -229,18 +229,18 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
                 return 0;
             }
 
-            //Remove chars which are sometimes appended
-            value = value.Replace("b", "");
+            //Remove chars which are sometimes appended; b is a digit in hex text
+            if (variableRef.DisplayFormat != TDisplayFormat.Hex)
+                value = value.Replace("b", "");
             value = value.Replace("h", "");
 
             if (variableRef.IsScaled)
             {
-                // Unlike the unsigned path this Parse uses the current culture, and the range
-                // checks exclude the exact limits.
-                decimal decVal = ((Decimal.Parse(value) - variableRef.Offset) / variableRef.Gradient);
-                if (decVal <= Int64.MinValue)
+                // Parsed with a dot separator like the unsigned path; the exact limits are in range.
+                decimal decVal = ((Decimal.Parse(value, CultureInfo.InvariantCulture) - variableRef.Offset) / variableRef.Gradient);
+                if (decVal < Int64.MinValue)
                     throw new OverflowException();
-                if (decVal >= Int64.MaxValue)
+                if (decVal > Int64.MaxValue)
                     throw new OverflowException();
                 result = (Int64)Math.Round(decVal, MidpointRounding.ToEven);
             }
@@ -252,11 +252,10 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
                         result = binaryStringToLong(value);
                         break;
                     case TDisplayFormat.Hex:
-                        Int64.TryParse(value, NumberStyles.HexNumber, null, out result);
+                        result = Int64.Parse(value, NumberStyles.HexNumber, null);
                         break;
                     default:
-                        decimal decVal;
-                        Decimal.TryParse(value, NumberStyles.Any, null, out decVal);
+                        decimal decVal = Decimal.Parse(value, NumberStyles.Any, CultureInfo.InvariantCulture);
                         result = (Int64)decVal;
                         break;
                 }
@@ -265,14 +264,14 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
         }
 
         /// <summary>
-        /// Unparsable text leaves input 0, so the result is -Offset/Gradient rather than an error.
+        /// Unparsable text throws FormatException.
         /// </summary>
         private static float getFloatFromString(string value, UIVariableRefT variableRef)
         {
             double input, output;
 
             // Dot is decimal seperator
-            double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out input);
+            input = double.Parse(value, NumberStyles.Float, CultureInfo.InvariantCulture);
             // gradient
             output = (input - (double)variableRef.Offset) / (double)variableRef.Gradient;
             if (output > float.MaxValue)
