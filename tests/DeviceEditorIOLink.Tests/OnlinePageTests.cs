@@ -4,6 +4,8 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using PELTELOR.ElreVia.ComponentModel;
+using PELTELOR.ElreVia.Controls.Controls;
+using PELTELOR.ElreVia.Core.Objects;
 using PELTELOR.ElreVia.Core.Online;
 using PELTELOR.ElreVia.DeviceEditor;
 using PELTELOR.ElreVia.DeviceEditorIOLink;
@@ -79,6 +81,28 @@ namespace DeviceEditorIOLink.Tests
             // The IODD's features: a download block closed by end and store, an upload block.
             plc.Connect();
             Assert.Equal(new[] { "6147", "6148", "65425", "6145", "6146" }, plc.ReadLogger().Select(e => e.Info.Substring(e.Info.LastIndexOf('=') + 1)));
+        }
+
+        [Fact]
+        public void SavingTheOnlineValueOfSelectedRowsFetchesTheConnectorToModify()
+        {
+            ParameterPage page = Open("Example-Sensor-20240101-IODD1.1.xml").OfType<ParameterPage>().Single();
+            Find<ComboBox>(page, "comboBoxUserRole").SelectedIndex = 2;
+            Find<RadioButton>(page, "rbParameterMenu").Checked = true;
+            Find<Button>(page, "btnRead").PerformClick();
+            VariableInstance threshold = environment.VariableInstances.GetInstance("V_Threshold", 0);
+            threshold.SetOnlineRawValue(new byte[] { 0xFE, 0xD4 });
+            IMetaObject Meta() => frame.GetAssociatedDeviceObject(false).Connectors.Cast<IConnector>().First().GetDeviceObject().MetaObject;
+            Assert.False(Meta().IsToModify);
+
+            // the second row (V_Threshold) selected with the arrow keys, then the context menu's item
+            TreeTableView view = Find<TreeTableView>(page, "treeTableView");
+            MethodInfo keyDown = typeof(TreeTableView).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+            keyDown.Invoke(view, new object[] { new KeyEventArgs(Keys.Down) });
+            keyDown.Invoke(view, new object[] { new KeyEventArgs(Keys.Down) });
+            ((ToolStripMenuItem)typeof(ParameterPage).GetField("saveOnlineValuelStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)).PerformClick();
+            Assert.Equal(-300L, ValueEncoder.decodeObject(threshold));
+            Assert.True(Meta().IsToModify);
         }
 
         [Fact]

@@ -478,6 +478,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
                 if (!ConditionIsFulfilled(menuRef))
                     return;
                 MenuT menu = ioddTools.DereferenceMenu(menuRef);
+                if (menu == null)
+                    return;
                 MenuNode newParent = new MenuNode(menu, parent, ioddTools, model);
                 model.AddNode(newParent, parent);
                 foreach (object subItem in menu.Items)
@@ -863,7 +865,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 
         private void btnAddGenericParam_Click(object sender, EventArgs e)
         {
-            AddParameterDialog dialog = new AddParameterDialog();
+            using AddParameterDialog dialog = new AddParameterDialog();
             dialog.ShowDialog();
             if (dialog.DialogResult == DialogResult.OK)
             {
@@ -968,8 +970,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
                     vNode.variableInstance.CopyOnlineValueToValue();
                 }
             }
-            // Passes no read flag, so a changed value also fetches the connector with true. The
-            // menu item version passes true instead.
+            // Passes no read flag, so a changed value also fetches the connector with true, as
+            // the menu item version does.
             updateTreeTable();
         }
 
@@ -1020,7 +1022,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
                     vNode.variableInstance.CopyOnlineValueToValue();
                 }
             }
-            updateTreeTable(true);
+            updateTreeTable();
         }
     }
 }
