@@ -162,7 +162,11 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
             Stream stream = GetAuthFileStreamFromRepos(identifier);
             if (stream == null) return null;
 
-            Image image = System.Drawing.Image.FromStream(stream);
+            // The image keeps reading its stream while it lives, so it gets a copy in memory and
+            // the file stream is closed.
+            MemoryStream memoryStream = new MemoryStream();
+            stream.CopyTo(memoryStream);
+            Image image = System.Drawing.Image.FromStream(memoryStream);
             stream.Close();
             return image;
         }
@@ -227,8 +231,14 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
                 return null;
             }
             stream = fileReference.OpenFileStream();
-            tools.LoadIODD(stream);
-            stream.Close();
+            try
+            {
+                tools.LoadIODD(stream);
+            }
+            finally
+            {
+                stream.Close();
+            }
 
             foreach (string fileRefKey in device.DeviceInfo.AdditionalFiles.FileRefKeys.Cast<string>().Where(fileRefKey => fileRefKey.StartsWith("IODDLanguageFile")))
             {
@@ -239,8 +249,14 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
                     return null;
                 }
                 stream = fileReference.OpenFileStream();
-                tools.AddAdditionalLanguageFile(stream);
-                stream.Close();
+                try
+                {
+                    tools.AddAdditionalLanguageFile(stream);
+                }
+                finally
+                {
+                    stream.Close();
+                }
             }
 
             return tools;

@@ -197,9 +197,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 				if (valueItems.Count == 0)
 				{
 					// With no values or ranges listed, the full signed range for BitLength is
-					// used, e.g. BitLength 8 gives -127..127; the lowest value -128 is not
-					// included.
-					long lowerValue = (long)(-Math.Pow(2, ((float)integerType.BitLength - 1))) + 1;
+					// used, e.g. BitLength 8 gives -128..127.
+					long lowerValue = (long)(-Math.Pow(2, ((float)integerType.BitLength - 1)));
 					long upperValue = (long)Math.Pow(2, ((float)integerType.BitLength -1)) - 1;
 					ValueItem valueItem = new ValueItem(lowerValue, upperValue, "", defaultValue);
 					valueItems.Add(valueItem);

@@ -168,8 +168,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 			} 
 			catch
 			{
-				// A failed insert is dropped silently; the node is then not shown.
-				return;
+				// A failed insert reaches the caller; the node is then not shown.
+				throw;
 			}
 			finally
 			{

@@ -178,17 +178,17 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
                 }
 
                 // "real" button
-                Button button = new Button();
+                using Button button = new Button();
                 button.Width = cellBounds.Width;
                 button.Height = cellBounds.Height;
-                Bitmap ButtonBmp = new Bitmap(button.Width, button.Height);
+                using Bitmap ButtonBmp = new Bitmap(button.Width, button.Height);
                 button.DrawToBitmap(ButtonBmp, new Rectangle(0, 0, button.Width, button.Height));
                 g.DrawImage(ButtonBmp, cellBounds);
             }
 
             // A fresh StringFormat per call, so adding NoWrap and centering never alters a shared
             // instance.
-            StringFormat stringFlags = GetStringFormat(view, nColumnIndex);
+            using StringFormat stringFlags = GetStringFormat(view, nColumnIndex);
             stringFlags.FormatFlags |= StringFormatFlags.NoWrap;
             if (bButton)
             {

@@ -35,7 +35,10 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 
       void IntegerEditor_Load(object sender, System.EventArgs e)
       {
-         ToolTip tt = new ToolTip();
+         // The tool tip goes to components, so it is disposed with the editor.
+         if (components == null)
+            components = new System.ComponentModel.Container();
+         ToolTip tt = new ToolTip(components);
          tt.AutoPopDelay = 5000;
          tt.InitialDelay = 500;
          tt.ReshowDelay = 500;

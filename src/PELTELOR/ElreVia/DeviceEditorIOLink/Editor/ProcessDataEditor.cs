@@ -96,7 +96,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 		
 		void btnAddProcessData_Click(object sender, EventArgs e)
 		{
-			AddProcessDataDialog dlg = new AddProcessDataDialog();
+			using AddProcessDataDialog dlg = new AddProcessDataDialog();
 			dlg.ShowDialog();
 			if (dlg.DialogResult != DialogResult.OK)
 				return;

@@ -116,6 +116,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 					}
 				}
 				MenuT menu = ioddTools.IODD.ProfileBody.DeviceFunction.UserInterface.MenuCollection.Menu.Find(m => m.Id == menuRef.MenuId);
+				if (menu == null)
+					return;
 				foreach (object subitem in menu.Items)
 				{
 					// Recursive scanning
