@@ -1,4 +1,4 @@
-// IODD 1.0.1 schema classes (XML namespace http://www.io-link.com/IODD/2009/11) that IODD_101.IODDLoader and IODD_005.cs read; only the members they use.
+// IODD 1.0.1 schema classes (XML namespace http://www.io-link.com/IODD/2009/11) that IODD_101.IODDLoader and ExternalTextAndStandardDefinitions.cs read; only the members they use.
 namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_101 {
     
     
