@@ -118,17 +118,17 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_101 {
             // The cast assumes an IOLink profile; any other profile type gives a
             // NullReferenceException.
             IOLinkInterfaceT layer= (iodd.CommNetworkProfile as IOLinkCommNetworkProfileT).TransportLayers.PhysicalLayer;
-            IODD_generic.IOLinkPhysicalLayerT tolayerdpl = toRet.TransportLayers.PhysicalLayer;
+            IODD_generic.IOLinkPhysicalLayerT toLayer = toRet.TransportLayers.PhysicalLayer;
 			// The cast keeps the numeric value of the enum, so both enums must keep the same
 			// underlying values in the same order.
-			tolayerdpl.Bitrate = (IODD_generic.IOLinkPhysicalLayerTBitrate)(layer.Baudrate);
-            tolayerdpl.MinCycleTime = layer.MinCycleTime;
-            tolayerdpl.SioSupported = layer.SioSupported;
+			toLayer.Bitrate = (IODD_generic.IOLinkPhysicalLayerTBitrate)(layer.Baudrate);
+            toLayer.MinCycleTime = layer.MinCycleTime;
+            toLayer.SioSupported = layer.SioSupported;
             if (layer.PhysicsSpecified) {
-				tolayerdpl.Physics = layer.Physics;
+				toLayer.Physics = layer.Physics;
 			} else {
                 // 2 is used when the file gives no Physics attribute.
-                tolayerdpl.Physics = 2;
+                toLayer.Physics = 2;
             }
 			return toRet;
 		}
@@ -694,20 +694,20 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_101 {
         /// added as a new one. Merged texts are appended without removing duplicate ids.
         /// </summary>
         private void addLanguage(ExternalTextCollectionT textCollection, LanguageT language) {
-			LanguageT primLang = null;
+			LanguageT oldLanguage = null;
 			if(language.Lang == "en") {
-				primLang = textCollection.PrimaryLanguage;
+				oldLanguage = textCollection.PrimaryLanguage;
 			}
 			else {
-				primLang = textCollection.Language.Find(l => l.Lang == language.Lang);
+				oldLanguage = textCollection.Language.Find(l => l.Lang == language.Lang);
 			}
-			if(primLang == null) {
+			if(oldLanguage == null) {
 				textCollection.Language.Add(language);
 			}
 			else {
 				// Here the texts are appended. In the branch above, the language object itself is
 				// added, so later merges also change that object.
-				primLang.Text.AddRange(language.Text);
+				oldLanguage.Text.AddRange(language.Text);
 			}
 		}
 
@@ -792,22 +792,22 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_101 {
 				variable.Item = stdVar.Item;
 
 				if(stdVar.Item is StringT && stdVariableRef.FixedLengthRestrictionSpecified) {
-					StringT string1 = (StringT)stdVar.Item;
+					StringT stringDt = (StringT)stdVar.Item;
 					// A restriction can only shorten the standard length, never lengthen it. For
 					// example 32 with a restriction of 16 gives 16, and 8 with a restriction of 16
 					// stays 8.
-					string1.FixedLength = Math.Min(string1.FixedLength, stdVariableRef.FixedLengthRestriction);
+					stringDt.FixedLength = Math.Min(stringDt.FixedLength, stdVariableRef.FixedLengthRestriction);
 				}
 
 				if(stdVar.Item is OctetStringT && stdVariableRef.FixedLengthRestrictionSpecified) {
-					OctetStringT string1 = (OctetStringT)stdVar.Item;
-					string1.FixedLength = Math.Min(string1.FixedLength, stdVariableRef.FixedLengthRestriction);
+					OctetStringT octetStringDt = (OctetStringT)stdVar.Item;
+					octetStringDt.FixedLength = Math.Min(octetStringDt.FixedLength, stdVariableRef.FixedLengthRestriction);
 				}
 
 				if(stdVar.Item is ArrayT && stdVariableRef.FixedLengthRestrictionSpecified) {
-					ArrayT array1 = (ArrayT)stdVar.Item;
+					ArrayT arrayDt = (ArrayT)stdVar.Item;
 					// The same clamp, applied to the element count.
-					array1.Count = Math.Min(array1.Count, (uint)stdVariableRef.FixedLengthRestriction );
+					arrayDt.Count = Math.Min(arrayDt.Count, (uint)stdVariableRef.FixedLengthRestriction );
 				}
 
 				varCollection.Variable.Add(variable);
