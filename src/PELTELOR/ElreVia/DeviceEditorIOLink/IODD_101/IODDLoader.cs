@@ -91,7 +91,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_101 {
 		/// </summary>
 		public IODD_generic.IODevice GetGenericIODD() {
 
-			IODD_generic.IODevice gIODD = new IODD_generic.IODevice() {
+			return new IODD_generic.IODevice() {
 				DocumentInfo = copyDocumentInfo(),
 				ProfileHeader = copyProfileHeader(),
 				ProfileBody = copyProfileBody(),
@@ -99,8 +99,6 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_101 {
 				ExternalTextCollection = copyExternalTextCollection(iodd.ExternalTextCollection),
 				Stamp = copyStamp()
 			};
-
-			return gIODD;
 		}
 
 		/// <summary>
@@ -430,7 +428,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_101 {
             
 			IODD_generic.VariableCollectionT toRet = new IODD_generic.VariableCollectionT();
 			foreach(VariableT va in coll.Variable) {
-				toRet.Variable.Add(copyVariable(va as VariableT));
+				toRet.Variable.Add(copyVariable(va));
 			}
 			return toRet;
 		}
@@ -807,7 +805,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_101 {
 				if(stdVar.Item is ArrayT && stdVariableRef.FixedLengthRestrictionSpecified) {
 					ArrayT arrayDt = (ArrayT)stdVar.Item;
 					// The same clamp, applied to the element count.
-					arrayDt.Count = Math.Min(arrayDt.Count, (uint)stdVariableRef.FixedLengthRestriction );
+					arrayDt.Count = Math.Min(arrayDt.Count, stdVariableRef.FixedLengthRestriction );
 				}
 
 				varCollection.Variable.Add(variable);
