@@ -189,15 +189,14 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11
       }
 
       /// <summary>
-      /// Any language code is accepted, whatever the variable name suggests. "en" merges into the
-      /// primary language.
+      /// Any language code is accepted. "en" merges into the primary language.
       /// </summary>
       public void LoadAdditionalLanguageFile(Stream languageAuthFileStream)
       {
          XmlSerializer xmlSerializerExternalTextDocumentT = IODDLoader.S_ExternalTextDocumentTSerializer.Value;
          XmlReader reader = XmlReader.Create(languageAuthFileStream);
-         ExternalTextDocumentT textDocumentDE = (ExternalTextDocumentT)xmlSerializerExternalTextDocumentT.Deserialize(reader);
-         addLanguage(this.iodd.ExternalTextCollection, textDocumentDE.Language);
+         ExternalTextDocumentT textDocument = (ExternalTextDocumentT)xmlSerializerExternalTextDocumentT.Deserialize(reader);
+         addLanguage(this.iodd.ExternalTextCollection, textDocument.Language);
       }
 
       /// <summary>
@@ -259,9 +258,9 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11
          IODD_generic.ConnectionT connection = new IODD_generic.ConnectionT();
          connection.ConnectionSymbol = source.ConnectionSymbol;
          connection.Description = this.copyTextRef(source.Description);
-         foreach(var ouproref in source.ProductRef)
+         foreach(var productRef in source.ProductRef)
          {
-            connection.ProductRef.Add(new IODD_generic.ProductRefT(ouproref.ProductId));
+            connection.ProductRef.Add(new IODD_generic.ProductRefT(productRef.ProductId));
          }
 
          if(source is M5ConnectionT)
@@ -344,18 +343,18 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11
          var commNetworkProfile = new IODD_generic.CommNetworkProfileT("V1.1");
 
          var input = ((this.iodd.CommNetworkProfile as IOLinkCommNetworkProfileT).TransportLayers.PhysicalLayer);
-         var ouput = commNetworkProfile.TransportLayers.PhysicalLayer;
+         var output = commNetworkProfile.TransportLayers.PhysicalLayer;
 
          // This is a cast by numeric value, so both bitrate enums must keep the same underlying
          // values.
-         ouput.Bitrate = (IODD_generic.IOLinkPhysicalLayerTBitrate)input.Bitrate;
+         output.Bitrate = (IODD_generic.IOLinkPhysicalLayerTBitrate)input.Bitrate;
 
          foreach (var connection in input.Connection)
          {
-            ouput.Connection.Add(this.copyConnection(connection));
+            output.Connection.Add(this.copyConnection(connection));
          }
-         ouput.MinCycleTime = input.MinCycleTime;
-         ouput.SioSupported = input.SioSupported;
+         output.MinCycleTime = input.MinCycleTime;
+         output.SioSupported = input.SioSupported;
 
          return commNetworkProfile;
       }
