@@ -50,10 +50,9 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11
                textDocumentDE = (ExternalTextDocumentT)xmlSerializerExternalTextDocumentT.Deserialize(XmlReader.Create(resource));
             addLanguage(unitDefinitions.ExternalTextCollection, textDocumentDE.Language);
 
-            XmlSerializer xmlSerializerExternalTextDocumentT1 = IODDLoader.S_ExternalTextDocumentTSerializer.Value;
             ExternalTextDocumentT textDocumentFR;
             using (Stream resource = Resources.ResourceManager.GetStreamFromResource("IODD_11.Resources.IODD-StandardUnitDefinitions1.1-fr.xml"))
-               textDocumentFR = (ExternalTextDocumentT)xmlSerializerExternalTextDocumentT1.Deserialize(XmlReader.Create(resource));
+               textDocumentFR = (ExternalTextDocumentT)xmlSerializerExternalTextDocumentT.Deserialize(XmlReader.Create(resource));
             addLanguage(unitDefinitions.ExternalTextCollection, textDocumentFR.Language);
 
             //convert to generic
@@ -112,10 +111,9 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11
             textDocumentDE = (ExternalTextDocumentT)xmlSerializerExternalTextDocumentT.Deserialize(XmlReader.Create(resource));
          addLanguage(this.iodd.ExternalTextCollection, textDocumentDE.Language);
 
-         XmlSerializer xmlSerializerExternalTextDocumentT1 = IODDLoader.S_ExternalTextDocumentTSerializer.Value;
          ExternalTextDocumentT textDocumentFR;
          using (Stream resource = Resources.ResourceManager.GetStreamFromResource("IODD_11.Resources.IODD-StandardDefinitions1.1-fr.xml"))
-            textDocumentFR = (ExternalTextDocumentT)xmlSerializerExternalTextDocumentT1.Deserialize(XmlReader.Create(resource));
+            textDocumentFR = (ExternalTextDocumentT)xmlSerializerExternalTextDocumentT.Deserialize(XmlReader.Create(resource));
          addLanguage(this.iodd.ExternalTextCollection, textDocumentFR.Language);
       }
 
@@ -768,35 +766,34 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11
 
       private IODD_generic.UIVariableRefT copyUIVariableRef(UIVariableRefT source)
       {
-         var sourceUIVarRef = source as UIVariableRefT;
          var genericUIVarRef = new IODD_generic.UIVariableRefT();
-         genericUIVarRef.VariableId = sourceUIVarRef.VariableId;
+         genericUIVarRef.VariableId = source.VariableId;
 
-         if (sourceUIVarRef.GradientSpecified)
+         if (source.GradientSpecified)
          {
-            genericUIVarRef.Gradient = sourceUIVarRef.Gradient;
+            genericUIVarRef.Gradient = source.Gradient;
          }
-         if (sourceUIVarRef.OffsetSpecified)
+         if (source.OffsetSpecified)
          {
-            genericUIVarRef.Offset = sourceUIVarRef.Offset;
-         }
-
-         genericUIVarRef.UnitCode = sourceUIVarRef.UnitCode;
-
-         if (sourceUIVarRef.AccessRightRestrictionSpecified)
-         {
-            genericUIVarRef.AccessRightRestriction = this.copyAccessRight(sourceUIVarRef.AccessRightRestriction);
+            genericUIVarRef.Offset = source.Offset;
          }
 
-         genericUIVarRef.DisplayFormat = copyDisplayFormat(sourceUIVarRef.DisplayFormat);
-         genericUIVarRef.DigitsAfterComma = getDigitsAfterComma(sourceUIVarRef.DisplayFormat);
+         genericUIVarRef.UnitCode = source.UnitCode;
 
-         if (sourceUIVarRef.Button != null)
+         if (source.AccessRightRestrictionSpecified)
+         {
+            genericUIVarRef.AccessRightRestriction = this.copyAccessRight(source.AccessRightRestriction);
+         }
+
+         genericUIVarRef.DisplayFormat = copyDisplayFormat(source.DisplayFormat);
+         genericUIVarRef.DigitsAfterComma = getDigitsAfterComma(source.DisplayFormat);
+
+         if (source.Button != null)
          {
             genericUIVarRef.Button = new IODD_generic.ButtonT();
-            genericUIVarRef.Button.ActionStartedMessage = this.copyTextRef(sourceUIVarRef.Button.ActionStartedMessage);
-            genericUIVarRef.Button.ButtonValue = sourceUIVarRef.Button.ButtonValue;
-            genericUIVarRef.Button.Description = this.copyTextRef(sourceUIVarRef.Button.Description);
+            genericUIVarRef.Button.ActionStartedMessage = this.copyTextRef(source.Button.ActionStartedMessage);
+            genericUIVarRef.Button.ButtonValue = source.Button.ButtonValue;
+            genericUIVarRef.Button.Description = this.copyTextRef(source.Button.Description);
          }
 
          return genericUIVarRef;
@@ -804,58 +801,56 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11
 
       private IODD_generic.UIRecordItemRefT copyUIRecordItemRef(UIRecordItemRefT source)
       {
-         var sourceUIRecItemRef = source as UIRecordItemRefT;
          var genericUIRecItemRef = new IODD_generic.UIRecordItemRefT();
-         genericUIRecItemRef.VariableId = sourceUIRecItemRef.VariableId;
+         genericUIRecItemRef.VariableId = source.VariableId;
 
-         if (sourceUIRecItemRef.GradientSpecified)
+         if (source.GradientSpecified)
          {
-            genericUIRecItemRef.Gradient = sourceUIRecItemRef.Gradient;
+            genericUIRecItemRef.Gradient = source.Gradient;
          }
-         if (sourceUIRecItemRef.OffsetSpecified)
+         if (source.OffsetSpecified)
          {
-            genericUIRecItemRef.Offset = sourceUIRecItemRef.Offset;
-         }
-
-         genericUIRecItemRef.UnitCode = sourceUIRecItemRef.UnitCode;
-
-         if (sourceUIRecItemRef.AccessRightRestrictionSpecified)
-         {
-            genericUIRecItemRef.AccessRightRestriction = this.copyAccessRight(sourceUIRecItemRef.AccessRightRestriction);
+            genericUIRecItemRef.Offset = source.Offset;
          }
 
-         genericUIRecItemRef.DisplayFormat = copyDisplayFormat(sourceUIRecItemRef.DisplayFormat);
-         genericUIRecItemRef.DigitsAfterComma = getDigitsAfterComma(sourceUIRecItemRef.DisplayFormat);
-         if (sourceUIRecItemRef.Button != null)
+         genericUIRecItemRef.UnitCode = source.UnitCode;
+
+         if (source.AccessRightRestrictionSpecified)
+         {
+            genericUIRecItemRef.AccessRightRestriction = this.copyAccessRight(source.AccessRightRestriction);
+         }
+
+         genericUIRecItemRef.DisplayFormat = copyDisplayFormat(source.DisplayFormat);
+         genericUIRecItemRef.DigitsAfterComma = getDigitsAfterComma(source.DisplayFormat);
+         if (source.Button != null)
          {
             genericUIRecItemRef.Button = new IODD_generic.ButtonT();
-            genericUIRecItemRef.Button.ActionStartedMessage = this.copyTextRef(sourceUIRecItemRef.Button.ActionStartedMessage);
-            genericUIRecItemRef.Button.ButtonValue = sourceUIRecItemRef.Button.ButtonValue;
-            genericUIRecItemRef.Button.Description = this.copyTextRef(sourceUIRecItemRef.Button.Description);
+            genericUIRecItemRef.Button.ActionStartedMessage = this.copyTextRef(source.Button.ActionStartedMessage);
+            genericUIRecItemRef.Button.ButtonValue = source.Button.ButtonValue;
+            genericUIRecItemRef.Button.Description = this.copyTextRef(source.Button.Description);
          }
 
-         genericUIRecItemRef.Subindex = sourceUIRecItemRef.Subindex;
+         genericUIRecItemRef.Subindex = source.Subindex;
 
          return genericUIRecItemRef;
       }
 
       private IODD_generic.UIMenuRefT copyUIMenuRef(UIMenuRefT source)
       {
-         var sourceUIMenuRef = source as UIMenuRefT;
          var genericMenuRef = new IODD_generic.UIMenuRefT();
 
-         genericMenuRef.MenuId = sourceUIMenuRef.MenuId;
+         genericMenuRef.MenuId = source.MenuId;
 
          // The condition is optional, and its subindex is copied only when specified.
-         if(sourceUIMenuRef.Condition != null)
+         if(source.Condition != null)
          {
             genericMenuRef.Condition = new IODD_generic.ConditionT();
-            genericMenuRef.Condition.VariableId = sourceUIMenuRef.Condition.VariableId;
-            if (sourceUIMenuRef.Condition.SubindexSpecified)
+            genericMenuRef.Condition.VariableId = source.Condition.VariableId;
+            if (source.Condition.SubindexSpecified)
             {
-               genericMenuRef.Condition.Subindex = sourceUIMenuRef.Condition.Subindex;
+               genericMenuRef.Condition.Subindex = source.Condition.Subindex;
             }
-            genericMenuRef.Condition.Value = sourceUIMenuRef.Condition.Value;
+            genericMenuRef.Condition.Value = source.Condition.Value;
          }
 
          return genericMenuRef;
@@ -914,20 +909,19 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11
 
       private IODD_generic.ProcessDataItemT copyProcessDataItem(ProcessDataItemT source)
       {
-         var sourceProcessData = source as ProcessDataItemT;
          var genericProcessData = new IODD_generic.ProcessDataItemT();
 
-         genericProcessData.Id = sourceProcessData.Id;
-         genericProcessData.BitLength = sourceProcessData.BitLength;
-         if (sourceProcessData.Item is DatatypeT)
+         genericProcessData.Id = source.Id;
+         genericProcessData.BitLength = source.BitLength;
+         if (source.Item is DatatypeT)
          {
-            genericProcessData.Item = this.copyDatatype(sourceProcessData.Item as DatatypeT);
+            genericProcessData.Item = this.copyDatatype(source.Item as DatatypeT);
          }
-         if (sourceProcessData.Item is DatatypeRefT)
+         if (source.Item is DatatypeRefT)
          {
-            genericProcessData.Item = new IODD_generic.DatatypeRefT((sourceProcessData.Item as DatatypeRefT).DatatypeId);
+            genericProcessData.Item = new IODD_generic.DatatypeRefT((source.Item as DatatypeRefT).DatatypeId);
          }
-         genericProcessData.Name = this.copyTextRef(sourceProcessData.Name);
+         genericProcessData.Name = this.copyTextRef(source.Name);
 
          return genericProcessData;
       }
