@@ -73,7 +73,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Installer
        
 
        /// <summary>
-        /// imports a ioddTools Description file. In here all IODD specific things are converted
+        /// imports a IODD Description file. In here all IODD specific things are converted
        /// </summary>
        public bool Import(Stream stream, string stStreamName)
         {
@@ -133,16 +133,16 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Installer
                                        Path.GetDirectoryName(stStreamName),
                                        strSkeleton,
                                        System.IO.SearchOption.TopDirectoryOnly);
-            foreach (string file1 in files)
+            foreach (string languageFile in files)
             {
-                string file1OhneEnding = Path.GetFileNameWithoutExtension(file1);
+                string languageFileBaseName = Path.GetFileNameWithoutExtension(languageFile);
                 // Takes the last three characters including the dash, so "Sensor-IODD1.1-de" gives
                 // "-de" and the file is registered as "IODDLanguageFile-de".
-                string lcId = file1OhneEnding.Substring(file1OhneEnding.Length - 3, 3);
-                devDescTools.AddAdditionalFile(Path.GetFileName(file1), "IODDLanguageFile" + lcId);
+                string lcId = languageFileBaseName.Substring(languageFileBaseName.Length - 3, 3);
+                devDescTools.AddAdditionalFile(Path.GetFileName(languageFile), "IODDLanguageFile" + lcId);
 
-                using (Stream stream1 = AuthFile.Open(file1, FileMode.Open, FileAccess.Read))
-                    ioddTools.AddAdditionalLanguageFile(stream1);
+                using (Stream languageStream = AuthFile.Open(languageFile, FileMode.Open, FileAccess.Read))
+                    ioddTools.AddAdditionalLanguageFile(languageStream);
             }
 
             // Runs after all language files are loaded so their texts are included.
@@ -178,12 +178,12 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Installer
                 lang.String.Add(new DeviceDescriptionStringsLanguageString(txt.Id, txt.Value));
             }
 
-            foreach (LanguageT lang1 in ioddTools.IODD.ExternalTextCollection.Language)
+            foreach (LanguageT language in ioddTools.IODD.ExternalTextCollection.Language)
             {
                 DeviceDescriptionStringsLanguage langOut;
-                langOut = devDescTools.GetDevDescLanguage(lang1.Lang);
+                langOut = devDescTools.GetDevDescLanguage(language.Lang);
 
-                foreach (TextDefinitionT txt in lang1.Text)
+                foreach (TextDefinitionT txt in language.Text)
                 {
                     langOut.String.Add(new DeviceDescriptionStringsLanguageString(txt.Id, txt.Value));
                 }
@@ -271,9 +271,9 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Installer
             }
 
             //add Image for any Symbol
-            foreach (DeviceVariantT symbol in ioddTools.IODD.ProfileBody.DeviceIdentity.DeviceVariantCollection.DeviceVariant)
+            foreach (DeviceVariantT variant in ioddTools.IODD.ProfileBody.DeviceIdentity.DeviceVariantCollection.DeviceVariant)
             {
-                if (symbol.DeviceSymbol != null)
+                if (variant.DeviceSymbol != null)
                 {
                     // Only the first variant that has a symbol becomes the root image. Every
                     // symbol is still added as an additional file under "DeviceSymbol_" plus its
@@ -282,12 +282,12 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Installer
                     {
                         //### Workaround! It is necessary to add the image to the root as well as
                         //                 to the additionalFiles, because the root is used for pictureview!
-                        devDescTools.AddFile(symbol.DeviceSymbol, "DeviceImage");
+                        devDescTools.AddFile(variant.DeviceSymbol, "DeviceImage");
                         // Set here only if AddFile left the image unset.
                         if (devDescTools.DevDesc.Device.DeviceInfo.Image == null)
-                            devDescTools.DevDesc.Device.DeviceInfo.Image = new FileRefType("localFiles:DeviceImage", symbol.DeviceSymbol);
+                            devDescTools.DevDesc.Device.DeviceInfo.Image = new FileRefType("localFiles:DeviceImage", variant.DeviceSymbol);
                     }
-                    devDescTools.AddAdditionalFile(symbol.DeviceSymbol, "DeviceSymbol_" + symbol.ProductId);
+                    devDescTools.AddAdditionalFile(variant.DeviceSymbol, "DeviceSymbol_" + variant.ProductId);
                 }
             }
             //### ---------------------------------------------------------------------
@@ -296,11 +296,11 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Installer
             var connectionList = ioddTools.IODD.CommNetworkProfile.TransportLayers.PhysicalLayer.Connection;
             // Each connection symbol is registered with its own file name as key.
             if (connectionList != null)
-                foreach (ConnectionT symbol in connectionList)
+                foreach (ConnectionT connection in connectionList)
                 {
-                    if (symbol.ConnectionSymbol != null)
+                    if (connection.ConnectionSymbol != null)
                     {
-                        devDescTools.AddAdditionalFile(symbol.ConnectionSymbol, symbol.ConnectionSymbol);
+                        devDescTools.AddAdditionalFile(connection.ConnectionSymbol, connection.ConnectionSymbol);
                     }
                 }
          
@@ -358,19 +358,19 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Installer
             DeviceDescriptionDeviceConnector connector = devDescTools.DevDesc.Device.Connector.Find(c => c.ModuleType == ioddTools.ModuleType);
             // ParameterId is compared as an unsigned 64-bit value reinterpreted as long to match
             // the DEVICEINFO constant.
-            ParameterType ptm = (ParameterType)connector.HostParameterSet.Find(o =>(long)(ulong)((ParameterType)o).ParameterId == Constants.DEVICEINFO);
+            ParameterType deviceInfoParameter = (ParameterType)connector.HostParameterSet.Find(o =>(long)(ulong)((ParameterType)o).ParameterId == Constants.DEVICEINFO);
                           
-            if (ptm != null)
+            if (deviceInfoParameter != null)
             {
                   
                // Positions are fixed: vendor id, device id, min cycle time, physics, SIO support.
                // The template's DEVICEINFO default must hold at least five elements, each with a
                // text. Nothing is written if the parameter is absent.
-               ptm.Default[0].Element[0].Text[0] = ioddTools.IODD.ProfileBody.DeviceIdentity.VendorId.ToString();
-               ptm.Default[0].Element[1].Text[0] = ioddTools.IODD.ProfileBody.DeviceIdentity.DeviceId.ToString();
-               ptm.Default[0].Element[2].Text[0] = ioddTools.IODD.CommNetworkProfile.TransportLayers.PhysicalLayer.MinCycleTime.ToString();
-               ptm.Default[0].Element[3].Text[0] = ioddTools.IODD.CommNetworkProfile.TransportLayers.PhysicalLayer.Physics.ToString();
-               ptm.Default[0].Element[4].Text[0] = ioddTools.IODD.CommNetworkProfile.TransportLayers.PhysicalLayer.SioSupported.ToString();                          
+               deviceInfoParameter.Default[0].Element[0].Text[0] = ioddTools.IODD.ProfileBody.DeviceIdentity.VendorId.ToString();
+               deviceInfoParameter.Default[0].Element[1].Text[0] = ioddTools.IODD.ProfileBody.DeviceIdentity.DeviceId.ToString();
+               deviceInfoParameter.Default[0].Element[2].Text[0] = ioddTools.IODD.CommNetworkProfile.TransportLayers.PhysicalLayer.MinCycleTime.ToString();
+               deviceInfoParameter.Default[0].Element[3].Text[0] = ioddTools.IODD.CommNetworkProfile.TransportLayers.PhysicalLayer.Physics.ToString();
+               deviceInfoParameter.Default[0].Element[4].Text[0] = ioddTools.IODD.CommNetworkProfile.TransportLayers.PhysicalLayer.SioSupported.ToString();                          
              }
              
         }
