@@ -356,9 +356,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Installer
             // Finds the connector whose ModuleType Import set, so this must run after that
             // assignment.
             DeviceDescriptionDeviceConnector connector = devDescTools.DevDesc.Device.Connector.Find(c => c.ModuleType == ioddTools.ModuleType);
-            // ParameterId is compared as an unsigned 64-bit value reinterpreted as long to match
-            // the DEVICEINFO constant.
-            ParameterType deviceInfoParameter = (ParameterType)connector.HostParameterSet.Find(o =>(long)(ulong)((ParameterType)o).ParameterId == Constants.DEVICEINFO);
+            ParameterType deviceInfoParameter = (ParameterType)connector.HostParameterSet.Find(o =>((ParameterType)o).ParameterId == Constants.DEVICEINFO);
                           
             if (deviceInfoParameter != null)
             {
