@@ -92,17 +92,17 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink
 		public DevDescTools()
 		{
             // Get the embedded resource stream
-            System.IO.Stream DevDesc = Resources.ResourceManager.GetStreamFromResource("DeviceDescription.template.devdesc.xml");
+            System.IO.Stream templateStream = Resources.ResourceManager.GetStreamFromResource("DeviceDescription.template.devdesc.xml");
 			
 			// Initialize the xml serializer object
 			System.Xml.Serialization.XmlSerializer xmlSerializer = 
 				new System.Xml.Serialization.XmlSerializer(typeof(DeviceDescription));
 			
 			// Initialize a new xml reader object with the devdesc template
-			System.Xml.XmlReader Reader = System.Xml.XmlReader.Create(DevDesc);
+			System.Xml.XmlReader Reader = System.Xml.XmlReader.Create(templateStream);
 
 			//Deserialize the object
-			using (DevDesc)
+			using (templateStream)
 				this.DevDesc = (DeviceDescription)xmlSerializer.Deserialize(Reader);
 		}
 

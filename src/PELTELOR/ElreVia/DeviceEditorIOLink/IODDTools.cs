@@ -29,12 +29,12 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink
                 // instances.
                 if (culture == null)
                 {
-                    System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
-                    IODDTools.culture = culture.Name;
+                    System.Globalization.CultureInfo uiCulture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+                    IODDTools.culture = uiCulture.Name;
                     // A specific culture is reduced to its parent, so "de-DE" is looked up as
                     // "de".
-                    if (!culture.IsNeutralCulture)
-                        IODDTools.culture = culture.Parent.Name;
+                    if (!uiCulture.IsNeutralCulture)
+                        IODDTools.culture = uiCulture.Parent.Name;
                 }
                 return IODDTools.culture;
             }
