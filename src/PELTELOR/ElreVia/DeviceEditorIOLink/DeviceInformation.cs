@@ -224,7 +224,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink
 
 		public System.Guid ParentDeviceCategory
 		{
-			get { return new Guid("8c798324-0957-4afd-8dd6-8d2d0752322d"); ; }
+			get { return new Guid("8c798324-0957-4afd-8dd6-8d2d0752322d"); }
 		}
 
 		string PELTELOR.ElreVia.DeviceObject.IDeviceCategory.Name
@@ -272,7 +272,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink
 
 		public System.Guid ParentDeviceCategory
 		{
-			get { return new Guid("8c798324-0957-4afd-8dd6-8d2d0752322d"); ; }
+			get { return new Guid("8c798324-0957-4afd-8dd6-8d2d0752322d"); }
 		}
 
 		string PELTELOR.ElreVia.DeviceObject.IDeviceCategory.Name
@@ -324,7 +324,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink
 		{
 			// Places IODD 1.0.1 devices under IOLinkDeviceCategory by matching that class's
 			// TypeGuid.
-			get { return new Guid("1BB76EB1-E7AB-46A8-9E5D-FB1D71A79264"); ; }
+			get { return new Guid("1BB76EB1-E7AB-46A8-9E5D-FB1D71A79264"); }
 		}
 
 		string PELTELOR.ElreVia.DeviceObject.IDeviceCategory.Name
@@ -370,7 +370,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink
 		{
 			// Places IODD 1.1 devices under IOLinkDeviceCategory by matching that class's
 			// TypeGuid.
-			get { return new Guid("1BB76EB1-E7AB-46A8-9E5D-FB1D71A79264"); ; }
+			get { return new Guid("1BB76EB1-E7AB-46A8-9E5D-FB1D71A79264"); }
 		}
 
 		string PELTELOR.ElreVia.DeviceObject.IDeviceCategory.Name
@@ -420,7 +420,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink
 		{
 			// Places SIO devices under IOLinkDeviceCategory. Unlike the others, this category has
 			// a separate description string.
-			get { return new Guid("1BB76EB1-E7AB-46A8-9E5D-FB1D71A79264"); ; }
+			get { return new Guid("1BB76EB1-E7AB-46A8-9E5D-FB1D71A79264"); }
 		}
 
 		string PELTELOR.ElreVia.DeviceObject.IDeviceCategory.Name
