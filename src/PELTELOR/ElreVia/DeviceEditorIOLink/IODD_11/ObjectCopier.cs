@@ -48,21 +48,21 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.IODD_11
                     Items = new System.Collections.Generic.List<AbstractValueT>(),
                 };
                 // Only 0–63, 128–130 and 131–159 get items; other 8-bit values stay unnamed.
-                UIntegerValueRangeT value = new UIntegerValueRangeT(0, 63);
-                value.Name = new TextRefT("STD_TN_Reserved");
-                uint8.Items.Add(value);
-                UIntegerValueT value0 = new UIntegerValueT(128);
-                value0.Name = new TextRefT("STD_TN_SystemCommand_DeviceReset");
-                uint8.Items.Add(value0);
-                UIntegerValueT value1 = new UIntegerValueT(129);
-                value1.Name = new TextRefT("STD_TN_SystemCommand_ApplicationReset");
-                uint8.Items.Add(value1);
-                UIntegerValueT value2 = new UIntegerValueT(130);
-                value2.Name = new TextRefT("STD_TN_SystemCommand_RestoreFactorySettings");
-                uint8.Items.Add(value2);
-                UIntegerValueRangeT value3 = new UIntegerValueRangeT(131, 159);
-                value3.Name = new TextRefT("STD_TN_Reserved");
-                uint8.Items.Add(value3);
+                UIntegerValueRangeT reservedLow = new UIntegerValueRangeT(0, 63);
+                reservedLow.Name = new TextRefT("STD_TN_Reserved");
+                uint8.Items.Add(reservedLow);
+                UIntegerValueT deviceReset = new UIntegerValueT(128);
+                deviceReset.Name = new TextRefT("STD_TN_SystemCommand_DeviceReset");
+                uint8.Items.Add(deviceReset);
+                UIntegerValueT applicationReset = new UIntegerValueT(129);
+                applicationReset.Name = new TextRefT("STD_TN_SystemCommand_ApplicationReset");
+                uint8.Items.Add(applicationReset);
+                UIntegerValueT restoreFactorySettings = new UIntegerValueT(130);
+                restoreFactorySettings.Name = new TextRefT("STD_TN_SystemCommand_RestoreFactorySettings");
+                uint8.Items.Add(restoreFactorySettings);
+                UIntegerValueRangeT reservedHigh = new UIntegerValueRangeT(131, 159);
+                reservedHigh.Name = new TextRefT("STD_TN_Reserved");
+                uint8.Items.Add(reservedHigh);
                 retVal = uint8;
             }
 
