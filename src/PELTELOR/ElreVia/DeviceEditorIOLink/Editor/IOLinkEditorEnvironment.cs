@@ -61,7 +61,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 						IDeviceObject host = (connector as IConnector3)?.GetHost();
                         // The host is null when the connector is not an IConnector3; the call is
                         // still made with that null.
-                        object isf = OnlineSettings.CreateCustomClassInstance("customized-iolinkservices", host);
+                        object isf = OnlineSettings.CreateCustomClassInstance(OnlineSettings.IOLINK_SERVICE, host);
                         if (isf != null)
                         {
                             serviceHandler = isf as IIOLinkServiceHandler;
