@@ -61,10 +61,10 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 						IDeviceObject host = (connector as IConnector3)?.GetHost();
                         // The host is null when the connector is not an IConnector3; the call is
                         // still made with that null.
-                        object isf = OnlineSettings.CreateCustomClassInstance(OnlineSettings.IOLINK_SERVICE, host);
-                        if (isf != null)
+                        object customServiceHandler = OnlineSettings.CreateCustomClassInstance(OnlineSettings.IOLINK_SERVICE, host);
+                        if (customServiceHandler != null)
                         {
-                            serviceHandler = isf as IIOLinkServiceHandler;
+                            serviceHandler = customServiceHandler as IIOLinkServiceHandler;
                         }
                         else
                         {
@@ -320,7 +320,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
                 Messages.IOLinkMessage.PostMessage(Severity.Error, Resources.Strings.DeviceLoadError);
             }
 
-            bool tmp = VariableInstances.VariableValueHasChanged;
+            bool valueHasChanged = VariableInstances.VariableValueHasChanged;
         }
     }
 }
