@@ -248,9 +248,9 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
         private void ChangeColumnState_Click(object sender, EventArgs e)
         {
             ToolStripMenuItem tsm = sender as ToolStripMenuItem;
-            ColumnConfig.Key hash = (ColumnConfig.Key)tsm.Tag;
-            bool bChecked = ColumnConfig.GetEnabledState(hash);
-            ColumnConfig.SetEnabledState(hash, !bChecked);
+            ColumnConfig.Key key = (ColumnConfig.Key)tsm.Tag;
+            bool bChecked = ColumnConfig.GetEnabledState(key);
+            ColumnConfig.SetEnabledState(key, !bChecked);
 
             tsm.Checked = !bChecked;
             loadMenu();
@@ -447,8 +447,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 
             ConditionT condition = menuRef.Condition;
             // If no subindex is given, subindex 0 is used to look up the whole variable.
-            Byte subinidex = condition.SubindexSpecified ? condition.Subindex : (Byte)0;
-            VariableInstance varInst = variableInstances.GetInstance(condition.VariableId, subinidex);
+            Byte subindex = condition.SubindexSpecified ? condition.Subindex : (Byte)0;
+            VariableInstance varInst = variableInstances.GetInstance(condition.VariableId, subindex);
             if (varInst == null)
                 return false;
 
