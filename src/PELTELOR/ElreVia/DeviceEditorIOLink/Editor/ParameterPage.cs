@@ -459,7 +459,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
             Boolean res = true;
             if (instValue is Int64)
             {
-                res = (Int64)instValue == (Int64)condition.Value;
+                res = (Int64)instValue == condition.Value;
             }
             if (instValue is UInt64)
             {
@@ -556,8 +556,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
             {
                 for (int i = 0; i < n.ChildCount; i++)
                 {
-                    ITreeTableNode n2 = n.GetChild(i);
-                    foreach (VariableNode v in TraverseParameters(n2))
+                    foreach (VariableNode v in TraverseParameters(n.GetChild(i)))
                         yield return v;
                 }
             }
