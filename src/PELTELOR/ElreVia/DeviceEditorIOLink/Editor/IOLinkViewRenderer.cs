@@ -440,20 +440,20 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
         /// </summary>
         private bool getByteFromVar( VariableInstance variable, out byte value)
         {
-            bool validCycleTime = false;
+            bool isByte = false;
             value = 0;
             if (variable.Datatype is UIntegerT)
             {
                 // Assumes decodeObject yields a boxed ulong for UIntegerT; any other boxed type
                 // throws on this unbox.
-                ulong cycleTime = (ulong)ValueEncoder.decodeObject(variable);
-                if (cycleTime <= 255)
+                ulong number = (ulong)ValueEncoder.decodeObject(variable);
+                if (number <= 255)
                 {
-                    validCycleTime = true;
-                    value = (byte)cycleTime;
+                    isByte = true;
+                    value = (byte)number;
                 }
             }
-            return validCycleTime;
+            return isByte;
         
         }
 
@@ -471,24 +471,24 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
                 calcTime = 0;
               
                 // Every byte gives a base in 0..3, so all cases of the switch are covered.
-                int tmValueT1 = tmValue / 64;
-                int tmValueT2 = tmValue - (byte)(tmValueT1 * 64);
+                int timeBase = tmValue / 64;
+                int multiplier = tmValue - (byte)(timeBase * 64);
 
                 // see IEC 61131-9 (Annex A, like 9:2013)
 
-                switch (tmValueT1)
+                switch (timeBase)
                 {
                     case 0:
-                        calcTime =  0.1M * tmValueT2;
+                        calcTime =  0.1M * multiplier;
                         break;
                     case 1:
-                        calcTime = 6.4M + 0.4M * tmValueT2;
+                        calcTime = 6.4M + 0.4M * multiplier;
                         break;
                     case 2:
-                        calcTime =  32.0M + 1.6M * tmValueT2;
+                        calcTime =  32.0M + 1.6M * multiplier;
                         break;
                     case 3:
-                        calcTime = 134.4M + 6.4M * tmValueT2;
+                        calcTime = 134.4M + 6.4M * multiplier;
                         break;
                     
                 }
@@ -511,24 +511,24 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
                 decimal calcTime;
                 calcTime = 0;
 
-                int tmValueT1 = tmValue / 64;
-                int tmValueT2 = tmValue - (byte)(tmValueT1 * 64);
+                int timeBase = tmValue / 64;
+                int multiplier = tmValue - (byte)(timeBase * 64);
 
                  // see IEC 61131-9 (Annex A, like 9:2013)
                  
-                switch (tmValueT1)
+                switch (timeBase)
                 {
                     case 0:
-                        calcTime = 0.01M * tmValueT2;
+                        calcTime = 0.01M * multiplier;
                         break;
                     case 1:
-                        calcTime = 0.64M + 0.04M * tmValueT2;
+                        calcTime = 0.64M + 0.04M * multiplier;
                         break;
                     case 2:
-                        calcTime = 3.2M + 0.64M * tmValueT2;
+                        calcTime = 3.2M + 0.64M * multiplier;
                         break;
                     case 3:
-                        calcTime = 44.16M + 10.24M * tmValueT2;
+                        calcTime = 44.16M + 10.24M * multiplier;
                         break;
                 }
                 offsetTimeString = calcTime.ToString() + " ms";
@@ -546,10 +546,10 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
             byte revId;
             if (getByteFromVar(varNode.variableInstance, out revId))
             {
-                int revIDRev = revId / 16;
-                int revIDMin = revId - (byte)(revIDRev * 16);
+                int majorRevision = revId / 16;
+                int minorRevision = revId - (byte)(majorRevision * 16);
 
-                revisionIDString = "IO-Link V" + revIDRev.ToString() + "." + revIDMin.ToString();
+                revisionIDString = "IO-Link V" + majorRevision.ToString() + "." + minorRevision.ToString();
             }
             return revisionIDString;
         }
