@@ -199,7 +199,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
             Rectangle strRect = new Rectangle(
                 cellBounds.X + 2, cellBounds.Y + 2, cellBounds.Width - 2, cellBounds.Height - 2);
 
-            using (Brush brush = new SolidBrush(((Control)node.View).ForeColor))
+            using (Brush brush = new SolidBrush(node.View.ForeColor))
             {
                 using (Font font = new Font(view.Font, style))
                 {
@@ -678,8 +678,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
                     ushort eventCode = (ushort)((eArray[1] << 8) + eArray[2]);
                     // Mode and type keep their bit positions unshifted, so the enum values must be
                     // defined on those masked positions.
-                    EventModes   eventMode  = (EventModes)((int)(qualifier & 0xc0));
-                    EventTypes   eventType  = (EventTypes)((int)(qualifier & 0x30));
+                    EventModes   eventMode  = (EventModes)(qualifier & 0xc0);
+                    EventTypes   eventType  = (EventTypes)(qualifier & 0x30);
 
                     if ( (eventType == EventTypes.NotValid) || (eventMode == EventModes.NotValid) )
                     {
