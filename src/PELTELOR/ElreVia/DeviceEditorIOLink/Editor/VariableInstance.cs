@@ -100,7 +100,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 			{
 				// From here on the element behaves as a simple variable, and the constructor's
 				// default handling depends on that.
-				this.datatype = (SimpleDatatypeT)arrayComponentType;
+				this.datatype = arrayComponentType;
 
 				// set default value (if available; if not, DefaultValue == null)
 
@@ -317,7 +317,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 
 			if (this.Datatype is StringT)
 			{
-				byte[] onlineStringValue;
+				byte[] stringValue;
 				// shrink the returned content to the length the user has set (used and unused bytes are truncated from the return value) if not fixedLength=true.
 
 				if (this.GetOnlineValue)
@@ -325,16 +325,16 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 					// Only the used part of a string is returned. For example, with FixedLength 10
 					// and 4 bytes set, 4 bytes come back. Until a value is set, the used length is
 					// 0 and the result is empty.
-					onlineStringValue = new byte[this.usedOnlineStringLength];
-					Array.Copy(this.onlineRawValue, onlineStringValue, this.usedOnlineStringLength);
+					stringValue = new byte[this.usedOnlineStringLength];
+					Array.Copy(this.onlineRawValue, stringValue, this.usedOnlineStringLength);
 				}
 				else
 				{
-					onlineStringValue = new byte[this.usedStringLength];
-					Array.Copy(this.rawValue, onlineStringValue, this.usedStringLength);
+					stringValue = new byte[this.usedStringLength];
+					Array.Copy(this.rawValue, stringValue, this.usedStringLength);
 				}
 
-				return onlineStringValue;
+				return stringValue;
 			}
 			else
 			{
