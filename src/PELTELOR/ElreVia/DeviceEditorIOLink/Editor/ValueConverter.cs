@@ -313,9 +313,9 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
         {
             string[] arr = value.Split(new string[] { "+", "-", "PT", "S" }, StringSplitOptions.RemoveEmptyEntries);
 
-            System.Globalization.NumberFormatInfo nhi = new System.Globalization.NumberFormatInfo();
-            nhi.NumberDecimalSeparator = ".";
-            TimeSpan ts = TimeSpan.FromSeconds(Double.Parse(arr[0], nhi));
+            System.Globalization.NumberFormatInfo numberFormat = new System.Globalization.NumberFormatInfo();
+            numberFormat.NumberDecimalSeparator = ".";
+            TimeSpan ts = TimeSpan.FromSeconds(Double.Parse(arr[0], numberFormat));
 
             if (value.StartsWith("-"))
             {
