@@ -190,16 +190,16 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 				// If bit 7 is set, the result is single bytes, and the length from the low five
 				// bits is one higher. Example: 0x83 gives four 8-bit items, 0x0C one 12-bit item.
 				// At most 31 bits or 32 bytes.
-				bool b_variable = (values[0] > 127);
+				bool lengthInBytes = (values[0] > 127);
 				byte length = (byte)(values[0] & 0x1F);
-				if (b_variable)
+				if (lengthInBytes)
 					length++;
 				// A zero length, as from 0x00, adds nothing. 0x80 still gives one byte because of
 				// the increment.
 				if (length > 0)
 				{
 					IParameterSet2 par_set = (IParameterSet2)environment.ConnectorEditorFrame.GetConnector(environment.ConnectorId, true).HostParameterSet;
-					if (b_variable)
+					if (lengthInBytes)
 					{
 						for (int i = 0; i < length; i++)
 						{
