@@ -367,14 +367,14 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
                 // The product ID read from the device is matched by exact string comparison
                 // against the variants in description order. With no match (-1), the selection
                 // stays as it is and no message is posted.
-                int s = ioddTools.IODD.ProfileBody.DeviceIdentity.DeviceVariantCollection.DeviceVariant.FindIndex(delegate(DeviceVariantT d) { return d.ProductId == productId; });
-                if (s > -1)
+                int variantIndex = ioddTools.IODD.ProfileBody.DeviceIdentity.DeviceVariantCollection.DeviceVariant.FindIndex(delegate(DeviceVariantT d) { return d.ProductId == productId; });
+                if (variantIndex > -1)
                 {
                     //the DeviceCommParams index is calibrated to the comboboxlist
                     //so the DeviceVariant index is only calibrated to the comboboxlist if there is no access index (because of RW_DataStorage)
-                    if (comboBoxDeviceVariants.Items.Count > s)
+                    if (comboBoxDeviceVariants.Items.Count > variantIndex)
                     {
-                        comboBoxDeviceVariants.SelectedIndex = s;
+                        comboBoxDeviceVariants.SelectedIndex = variantIndex;
                     }
                     else
                     {
