@@ -90,7 +90,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 			IConnector connector = this.connectorEditorFrame.GetConnector(this.connectorId, true);
 			IParameterSet hostParameterSet = connector.HostParameterSet;
 			removeAllIOParameter(hostParameterSet);
-			if (connector.GetDeviceObject().Attributes["NoIoDownload"] != "TRUE")
+			if (connector.GetDeviceObject().Attributes[Constants.ATTRIBUTE_NOIODOWNLOAD] != "TRUE")
 			{
 				ProcessDataConverter processDataConverter = new ProcessDataConverter(ioddTools, processData.ProcessDataIn);
 				// A missing direction still gets a converter, and its total length is passed as 0.
