@@ -92,11 +92,11 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 			removeAllIOParameter(hostParameterSet);
 			if (connector.GetDeviceObject().Attributes[Constants.ATTRIBUTE_NOIODOWNLOAD] != "TRUE")
 			{
-				ProcessDataConverter processDataConverter = new ProcessDataConverter(ioddTools, processData.ProcessDataIn);
+				ProcessDataConverter inputConverter = new ProcessDataConverter(ioddTools, processData.ProcessDataIn);
 				// A missing direction still gets a converter, and its total length is passed as 0.
-				addIOParameterList(connector, processDataConverter, ChannelType.Input, (processData.ProcessDataIn != null) ? processData.ProcessDataIn.BitLength : (ushort)0);
-				ProcessDataConverter processDataConverter2 = new ProcessDataConverter(ioddTools, processData.ProcessDataOut);
-				addIOParameterList(connector, processDataConverter2, ChannelType.Output, (processData.ProcessDataOut != null) ? processData.ProcessDataOut.BitLength : (ushort)0);
+				addIOParameterList(connector, inputConverter, ChannelType.Input, (processData.ProcessDataIn != null) ? processData.ProcessDataIn.BitLength : (ushort)0);
+				ProcessDataConverter outputConverter = new ProcessDataConverter(ioddTools, processData.ProcessDataOut);
+				addIOParameterList(connector, outputConverter, ChannelType.Output, (processData.ProcessDataOut != null) ? processData.ProcessDataOut.BitLength : (ushort)0);
 			}
 		}
 
@@ -106,17 +106,17 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 			// process data, or a variable that does not resolve, ends up with no variable at all.
 			this.variableInstances.Remove(this.variableInstances.GetInstance(this.ioddTools.ID_V_ProcessDataInput, 0));
 			this.variableInstances.Remove(this.variableInstances.GetInstance(this.ioddTools.ID_V_ProcessDataOutput, 0));
-			VariableT variableT = this.ioddTools.DereferenceVariable(this.ioddTools.ID_V_ProcessDataInput);
-			if (variableT != null && processData.ProcessDataIn != null)
+			VariableT inputVariable = this.ioddTools.DereferenceVariable(this.ioddTools.ID_V_ProcessDataInput);
+			if (inputVariable != null && processData.ProcessDataIn != null)
 			{
-				variableT.Item = processData.ProcessDataIn.Item;
-				this.variableInstances.Add(variableT);
+				inputVariable.Item = processData.ProcessDataIn.Item;
+				this.variableInstances.Add(inputVariable);
 			}
-			VariableT variableT2 = this.ioddTools.DereferenceVariable(this.ioddTools.ID_V_ProcessDataOutput);
-			if (variableT2 != null && processData.ProcessDataOut != null)
+			VariableT outputVariable = this.ioddTools.DereferenceVariable(this.ioddTools.ID_V_ProcessDataOutput);
+			if (outputVariable != null && processData.ProcessDataOut != null)
 			{
-				variableT2.Item = processData.ProcessDataOut.Item;
-				this.variableInstances.Add(variableT2);
+				outputVariable.Item = processData.ProcessDataOut.Item;
+				this.variableInstances.Add(outputVariable);
 			}
 		}
 
@@ -191,10 +191,10 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 					list.Add(parameter);
 				}
 			}
-			foreach (IParameter parameter2 in list)
+			foreach (IParameter ioParameter in list)
 			{
-				hostParameterSet.RemoveParameter(parameter2.Id);
-				hostParameterSet.RemoveParameter(parameter2.Id + 1L);
+				hostParameterSet.RemoveParameter(ioParameter.Id);
+				hostParameterSet.RemoveParameter(ioParameter.Id + 1L);
 			}
 		}
 
