@@ -57,43 +57,43 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 				bEditComplete = true;
 				return new Control();
 			}
-			UserControl theED = new UserControl();
+			UserControl editor = new UserControl();
 			
 			// Read-only variables get a read-only editor whatever their datatype.
 			if((int)variableNode.VisibleAccessRights == (int)IODD_generic.AccessRightsT.ro)
 			{
-				theED = new ReadOnlyViewEditor(variableNode);
+				editor = new ReadOnlyViewEditor(variableNode);
 			}
 			else
 			{
 				if (datatype is IODD_generic.IntegerT || datatype is IODD_generic.UIntegerT || datatype is IODD_generic.Float32T || datatype is IODD_generic.BooleanT)
-					theED = new NumericViewEditor(variableNode);
+					editor = new NumericViewEditor(variableNode);
 				if (datatype is IODD_generic.StringT || datatype is IODD_generic.OctetStringT)
-					theED = new StringViewEditor(variableNode);
+					editor = new StringViewEditor(variableNode);
 				if (datatype is IODD_generic.TimeT)
-					theED = new TimeViewEditor(variableNode);
+					editor = new TimeViewEditor(variableNode);
 				if (datatype is IODD_generic.TimeSpanT)
-					theED = new TimeSpanViewEditor(variableNode);
+					editor = new TimeSpanViewEditor(variableNode);
 			}
 
-			bounds.Size = theED.Size;
+			bounds.Size = editor.Size;
 			// The editor is moved 3 pixels left and 14 up from the cell, then clamped so it stays
 			// inside the view vertically.
 			Rectangle bounds2 = new Rectangle(bounds.X - 3,bounds.Y - 14,bounds.Width,bounds.Height);
-			theED.Bounds = bounds2;
-			theED.Font = view.Font;
-			theED.ForeColor = view.ForeColor;
+			editor.Bounds = bounds2;
+			editor.Font = view.Font;
+			editor.ForeColor = view.ForeColor;
 			
-			if(view.Size.Height < (theED.Location.Y + theED.Size.Height))
+			if(view.Size.Height < (editor.Location.Y + editor.Size.Height))
 			{
-				theED.Location = new Point(theED.Location.X, view.Size.Height - theED.Size.Height);
+				editor.Location = new Point(editor.Location.X, view.Size.Height - editor.Size.Height);
 			}
-			if(theED.Location.Y < 0)
+			if(editor.Location.Y < 0)
 			{
-				theED.Location = new Point(theED.Location.X, 0);
+				editor.Location = new Point(editor.Location.X, 0);
 			}
 			
-			return theED;
+			return editor;
 		}
 
 		public object AcceptEdit(TreeTableViewNode node, Control control)
