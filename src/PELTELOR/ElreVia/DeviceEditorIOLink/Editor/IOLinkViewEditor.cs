@@ -60,7 +60,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 			UserControl editor = new UserControl();
 			
 			// Read-only variables get a read-only editor whatever their datatype.
-			if((int)variableNode.VisibleAccessRights == (int)IODD_generic.AccessRightsT.ro)
+			if(variableNode.VisibleAccessRights == IODD_generic.AccessRightsT.ro)
 			{
 				editor = new ReadOnlyViewEditor(variableNode);
 			}
@@ -79,8 +79,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 			bounds.Size = editor.Size;
 			// The editor is moved 3 pixels left and 14 up from the cell, then clamped so it stays
 			// inside the view vertically.
-			Rectangle bounds2 = new Rectangle(bounds.X - 3,bounds.Y - 14,bounds.Width,bounds.Height);
-			editor.Bounds = bounds2;
+			editor.Bounds = new Rectangle(bounds.X - 3,bounds.Y - 14,bounds.Width,bounds.Height);
 			editor.Font = view.Font;
 			editor.ForeColor = view.ForeColor;
 			
