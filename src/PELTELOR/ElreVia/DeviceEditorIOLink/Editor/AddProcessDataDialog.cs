@@ -92,9 +92,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
             rbUSASCII.Enabled = false;
             rbUTF8.Enabled = false;
 
-            string s = comboBoxDatatype.SelectedItem.ToString();
-
-            switch (s)
+            switch (comboBoxDatatype.SelectedItem.ToString())
             {
                 case "BooleanT":
                     break;
