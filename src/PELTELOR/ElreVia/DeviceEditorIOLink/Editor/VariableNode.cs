@@ -87,8 +87,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
             {
                 // The new UIVariableRefT replaces the field, so the changes below go to that
                 // object rather than the one passed into the constructor.
-                var newUIVariableRef = new UIVariableRefT(variableRef);
-                variableRef = newUIVariableRef;
+                variableRef = new UIVariableRefT(variableRef);
 
                 // Subindex 0 is the whole variable and takes the overall ProcessDataInfo. Record
                 // items are matched by their own subindex below.
