@@ -290,7 +290,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 		}
 
 		/// <summary>
-		/// Used during OnlineChange, to detect changed online values. Reset with HasChanged.
+		/// Used during OnlineChange, to detect changed online values.
 		/// </summary>
 		internal bool OnlineValueChanged
 		{
