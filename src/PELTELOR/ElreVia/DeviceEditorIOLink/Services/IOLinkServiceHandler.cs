@@ -80,9 +80,9 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 		private void Connect()
 		{
 			IDeviceManager10 mgr = APEnvironment.DeviceMgr as IDeviceManager10;
-			IMetaObjectStub device = mgr?.GetPlcDevice(
+			IMetaObjectStub plcDevice = mgr?.GetPlcDevice(
 				ProjectHandle, ObjectGuid);
-			if (device == null)
+			if (plcDevice == null)
 			{
 				IOLinkMessage.PostMessage(Severity.Error, Strings.CannotOpenConnector);
 				// With the queue cleared, the following Work call ends progress and returns
@@ -91,7 +91,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 				return;
 			}
 			
-            this.device = APEnvironment.OnlineMgr.GetOnlineDevice(device.ObjectGuid);
+            this.device = APEnvironment.OnlineMgr.GetOnlineDevice(plcDevice.ObjectGuid);
 			try
 			{			    
 			    // The shared connection is owned through _ConnectObject. The flag makes Work
