@@ -202,20 +202,20 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 				return;
 			}
 			
-            var s = services.Peek();
-            var serv = device.CreateService(IOLinkServiceGroup, (int)s.Service);
+            var service = services.Peek();
+            var request = device.CreateService(IOLinkServiceGroup, (int)service.Service);
 
 			// Header: module type (4 bytes), module instance (4), port (1) and a reserved zero
 			// byte, 10 bytes before the request body.
-			var dn = serv.AddDataTag(0, ContentAlignment.Align40);
+			var dn = request.AddDataTag(0, ContentAlignment.Align40);
 			dn.Write(Convert.ToUInt32(ModuleType));
 			dn.Write(Convert.ToUInt32(ModuleInstance));
 			dn.Write(Convert.ToByte(Port));
 			dn.Write((byte) 0); // reserved
 
-			GetService(s, dn);
+			GetService(service, dn);
 			dn.AlignWithFillByte(0);
-			device.BeginExecuteService(serv, MyParameterCallback, s);
+			device.BeginExecuteService(request, ExecuteServiceCallback, service);
 		}
 
 		public void GetService(IIOLinkService service, IDataNodeWriter dn)
@@ -227,7 +227,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 			service.GetService(dn);
 		}
 
-		private void MyParameterCallback(IAsyncResult result)
+		private void ExecuteServiceCallback(IAsyncResult result)
 		{
 			if (!device.IsConnected)
 			{
@@ -274,7 +274,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 			CheckResult(service, res, values);
 		}
 
-		private void CheckResult(IIOLinkService r, byte res, byte[] values)
+		private void CheckResult(IIOLinkService service, byte res, byte[] values)
 		{
 			switch ((ServiceResult) res)
 			{
@@ -323,11 +323,11 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 					// command, is invoked directly so EndBlockCallback can release them.
 					if (blockMode == BlockParameterState.Running && services.Count > 0)
 					{
-						blockResults.Add(new BlockResult(r.Callback, res, values));
+						blockResults.Add(new BlockResult(service.Callback, res, values));
 					}
 					else
 					{
-						r.Callback.Invoke(res, values);
+						service.Callback.Invoke(res, values);
 					}
 					break;
 			}
@@ -384,9 +384,9 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 			switch (result)
 			{
 				case ParameterServiceResult.WriteOk:
-					foreach (var res in blockResults)
+					foreach (var blockResult in blockResults)
 					{
-						res.callback.Invoke(res.res, res.values);
+						blockResult.callback.Invoke(blockResult.res, blockResult.values);
 					}
 					break;
 				case ParameterServiceResult.WriteError:
