@@ -208,9 +208,9 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 			// Header: module type (4 bytes), module instance (4), port (1) and a reserved zero
 			// byte, 10 bytes before the request body.
 			var dn = request.AddDataTag(0, ContentAlignment.Align40);
-			dn.Write(Convert.ToUInt32(ModuleType));
-			dn.Write(Convert.ToUInt32(ModuleInstance));
-			dn.Write(Convert.ToByte(Port));
+			dn.Write(ModuleType);
+			dn.Write(ModuleInstance);
+			dn.Write(Port);
 			dn.Write((byte) 0); // reserved
 
 			GetService(service, dn);
@@ -408,7 +408,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 			progressTotal = services.Count;
 			progress.NextTask(Strings.ParameterProgress, progressTotal, "");
 			IOLinkMessage.Clear();
-            APEnvironment.FrameForm.Cursor = Cursors.WaitCursor;;
+            APEnvironment.FrameForm.Cursor = Cursors.WaitCursor;
         }
 
 		private void BusyProgress()
