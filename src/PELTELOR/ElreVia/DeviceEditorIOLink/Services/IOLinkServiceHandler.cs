@@ -137,11 +137,11 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 				switch (servicelist[0].Service)
 				{
 					case IOLinkServices.ReadCommand:
-						services.Enqueue(new WriteParameterService(2, 0, null, StartBlockCallback, new byte[] { (byte)SystemCommands.ParamUploadStart }));
+						services.Enqueue(new WriteParameterService((int)ImportantIndexes.SystemCommand, 0, null, StartBlockCallback, new byte[] { (byte)SystemCommands.ParamUploadStart }));
 						blockMode = BlockParameterState.StartUpload;
 						break;
 					case IOLinkServices.WriteCommand:
-                        services.Enqueue(new WriteParameterService(2, 0, null, StartBlockCallback, new byte[] { (byte)SystemCommands.ParamDownloadStart}));
+                        services.Enqueue(new WriteParameterService((int)ImportantIndexes.SystemCommand, 0, null, StartBlockCallback, new byte[] { (byte)SystemCommands.ParamDownloadStart}));
                         blockMode = BlockParameterState.StartDownload;
                         break;
 					default:
@@ -159,7 +159,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
             // StartBlockCallback queues it.
             if (this._dataStorage && blockMode == BlockParameterState.NoBlock)
 			{
-				services.Enqueue(new WriteParameterService(2, 0, null, ParamStoreCallback, new byte[] { (byte)SystemCommands.ParamDownloadStore }));
+				services.Enqueue(new WriteParameterService((int)ImportantIndexes.SystemCommand, 0, null, ParamStoreCallback, new byte[] { (byte)SystemCommands.ParamDownloadStore }));
 			}
 
             // The progress total is the queue length at this point, which excludes the closing
@@ -347,12 +347,12 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 					// read block with ParamUploadEnd.
 					if (blockMode == BlockParameterState.StartDownload && this._dataStorage)
 					{
-						services.Enqueue(new WriteParameterService(2, 0, null, ParamStoreCallback, new byte[] { (byte)SystemCommands.ParamDownloadEnd }));
-						services.Enqueue(new WriteParameterService(2, 0, null, EndBlockCallback, new byte[] { (byte)SystemCommands.ParamDownloadStore }));
+						services.Enqueue(new WriteParameterService((int)ImportantIndexes.SystemCommand, 0, null, ParamStoreCallback, new byte[] { (byte)SystemCommands.ParamDownloadEnd }));
+						services.Enqueue(new WriteParameterService((int)ImportantIndexes.SystemCommand, 0, null, EndBlockCallback, new byte[] { (byte)SystemCommands.ParamDownloadStore }));
                     }
                     else
                     {
-                        services.Enqueue(new WriteParameterService(2, 0, null, EndBlockCallback, new byte[] { (byte)(blockMode==BlockParameterState.StartDownload ? SystemCommands.ParamDownloadEnd : SystemCommands.ParamUploadEnd) }));
+                        services.Enqueue(new WriteParameterService((int)ImportantIndexes.SystemCommand, 0, null, EndBlockCallback, new byte[] { (byte)(blockMode==BlockParameterState.StartDownload ? SystemCommands.ParamDownloadEnd : SystemCommands.ParamUploadEnd) }));
                     }
                     // Set only after the opening command succeeded, so that command's own result
                     // was delivered directly and not buffered.
