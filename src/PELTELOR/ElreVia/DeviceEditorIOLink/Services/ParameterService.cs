@@ -29,8 +29,8 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 
 		public IIOLinkServiceCallback Callback
 		{
-			// Each read creates a new delegate, and every one is bound to Cb on this instance.
-			get { return new IIOLinkServiceCallback(Cb); }
+			// Each read creates a new delegate, and every one is bound to ForwardResult on this instance.
+			get { return new IIOLinkServiceCallback(ForwardResult); }
 		}
 
 		public ParameterService(IOLinkServices service, int index, int subindex, object sender, ParameterServiceCallback callback)
@@ -43,7 +43,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
             Data = null;
 		}
 
-		public void Cb(byte result, byte[] values)
+		public void ForwardResult(byte result, byte[] values)
 		{
 			serviceCallback.Invoke((ParameterServiceResult)result, Sender, values);
 		}
