@@ -20,24 +20,24 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
         {
             // An empty GUID means the setting is absent, so nothing is created and the caller gets
             // null.
-            Guid dllGuid = GetOnlineSettingGuid(stSettingToGet, dev);
-            if (dllGuid == Guid.Empty)
+            Guid typeGuid = GetOnlineSettingGuid(stSettingToGet, dev);
+            if (typeGuid == Guid.Empty)
             {
                 return null;
             }
             try
             {
-                return APEnvironment.Create(dllGuid);
+                return APEnvironment.Create(typeGuid);
             }
             catch (Core.Components.TypeNotFoundException)
             {
                 // Both lookup failures map to the same exception, so callers only need to handle
                 // OnlineSettingsException.
-                throw new OnlineSettingsException(dev, stSettingToGet, "Could not instantiate specified type (Guid " + dllGuid.ToString() + ") - Is your profile missing the plugin implementing it?");
+                throw new OnlineSettingsException(dev, stSettingToGet, "Could not instantiate specified type (Guid " + typeGuid.ToString() + ") - Is your profile missing the plugin implementing it?");
             }
             catch (Core.Components.MissingVersionConstraintException)
             {
-                throw new OnlineSettingsException(dev, stSettingToGet, "Could not instantiate specified type (Guid " + dllGuid.ToString() + ") - Is your profile missing the plugin implementing it?");
+                throw new OnlineSettingsException(dev, stSettingToGet, "Could not instantiate specified type (Guid " + typeGuid.ToString() + ") - Is your profile missing the plugin implementing it?");
             }
         }
 
