@@ -66,7 +66,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Events
                 TypeClass tc;
 
                 // get converter
-                ILanguageModelManager lmmanager = (ILanguageModelManager)APEnvironment.LanguageModelMgr;
+                ILanguageModelManager lmmanager = APEnvironment.LanguageModelMgr;
                 IConverter converter = lmmanager.GetConverterFromIEC();
 
                 // evaluate value and retrieve its type class information
