@@ -129,9 +129,9 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Events
                         {
                             // Splits at the first '=', so "EventCode=16912" gives key "EventCode"
                             // and value 16912.
-                            var l = pair.Substring(0, pair.IndexOf('='));
-                            var r = pair.Substring(pair.IndexOf('=') + 1);
-                            values.Add(l, int.Parse(r));    
+                            var key = pair.Substring(0, pair.IndexOf('='));
+                            var value = pair.Substring(pair.IndexOf('=') + 1);
+                            values.Add(key, int.Parse(value));    
                         }                        
                     }
                     catch
@@ -146,12 +146,12 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Events
         /// <summary>
         /// Return event string from evnet code
         /// </summary>
-        /// <param name="i">event code</param>
+        /// <param name="eventCode">event code</param>
         /// <returns>Event String</returns>
-        private static string GetEventName(int i)
+        private static string GetEventName(int eventCode)
         {
             int lcId;
-            IEnumerationValue value = EventStringEnum.GetEnumerationValue(i, out lcId);
+            IEnumerationValue value = EventStringEnum.GetEnumerationValue(eventCode, out lcId);
 
             // An empty visible name is treated like an unknown code.
             if (value != null && value.VisibleName.Length > 0)
@@ -159,18 +159,18 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Events
                 return value.VisibleName;
             }
 
-            return string.Format(Resources.Strings.EventCodeNotKnown,i);
+            return string.Format(Resources.Strings.EventCodeNotKnown,eventCode);
         }
 
         /// <summary>
         /// Return event description from event code
         /// </summary>
-        /// <param name="i">event code</param>
+        /// <param name="eventCode">event code</param>
         /// <returns>Event description</returns>
-        private static string GetEventDescription(int i)
+        private static string GetEventDescription(int eventCode)
         {
             int lcId;
-            IEnumerationValue value = EventStringEnum.GetEnumerationValue(i, out lcId);
+            IEnumerationValue value = EventStringEnum.GetEnumerationValue(eventCode, out lcId);
 
             // Unknown codes get an empty description.
             return value != null ? value.Description : "";
