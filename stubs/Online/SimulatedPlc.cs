@@ -87,11 +87,11 @@ namespace PELTELOR.ElreVia.Core.Online
         /// </summary>
         byte[] Execute(Request request)
         {
-            byte[] r = request.Tag(0);
-            if (r.Length < 10)
+            byte[] tag = request.Tag(0);
+            if (tag.Length < 10)
                 return Answer(InvalidRequest);
-            moduleInstance = BitConverter.ToUInt32(r, 4);
-            SimulatedIOLinkDevice device = this[r[8]];
+            moduleInstance = BitConverter.ToUInt32(tag, 4);
+            SimulatedIOLinkDevice device = this[tag[8]];
             if (device == null)
                 return Answer(NotActive);
             if (device.BusyReplies > 0)
@@ -106,19 +106,19 @@ namespace PELTELOR.ElreVia.Core.Online
             }
             if (request.ServiceId != ReadCommand && request.ServiceId != WriteCommand)
                 return Answer(GeneralError);
-            if (r.Length < 14 || r.Length < 14 + r[13])
+            if (tag.Length < 14 || tag.Length < 14 + tag[13])
                 return Answer(InvalidRequest);
-            int index = r[10] | r[11] << 8;
-            var data = new byte[r[13]];
-            Array.Copy(r, 14, data, 0, data.Length);
+            int index = tag[10] | tag[11] << 8;
+            var data = new byte[tag[13]];
+            Array.Copy(tag, 14, data, 0, data.Length);
             if (request.ServiceId == ReadCommand)
             {
-                ushort error = device.Read(index, r[12], out data);
+                ushort error = device.Read(index, tag[12], out data);
                 return error == 0 ? Answer(ReadOk, data) : Answer(ReadError, (byte)(error >> 8), (byte)error);
             }
             else
             {
-                ushort error = device.Write(index, r[12], data);
+                ushort error = device.Write(index, tag[12], data);
                 return error == 0 ? Answer(WriteOk) : Answer(WriteError, (byte)(error >> 8), (byte)error);
             }
         }
