@@ -80,9 +80,9 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 		private void Connect()
 		{
 			IDeviceManager10 mgr = APEnvironment.DeviceMgr as IDeviceManager10;
-			IMetaObjectStub device = mgr?.GetPlcDevice(
+			IMetaObjectStub plcDevice = mgr?.GetPlcDevice(
 				ProjectHandle, ObjectGuid);
-			if (device == null)
+			if (plcDevice == null)
 			{
 				IOLinkMessage.PostMessage(Severity.Error, Strings.CannotOpenConnector);
 				// With the queue cleared, the following Work call ends progress and returns
@@ -91,7 +91,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 				return;
 			}
 			
-            this.device = APEnvironment.OnlineMgr.GetOnlineDevice(device.ObjectGuid);
+            this.device = APEnvironment.OnlineMgr.GetOnlineDevice(plcDevice.ObjectGuid);
 			try
 			{			    
 			    // The shared connection is owned through _ConnectObject. The flag makes Work
@@ -137,11 +137,11 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 				switch (servicelist[0].Service)
 				{
 					case IOLinkServices.ReadCommand:
-						services.Enqueue(new WriteParameterService(2, 0, null, StartBlockCallback, new byte[] { (byte)SystemCommands.ParamUploadStart }));
+						services.Enqueue(new WriteParameterService((int)ImportantIndexes.SystemCommand, 0, null, StartBlockCallback, new byte[] { (byte)SystemCommands.ParamUploadStart }));
 						blockMode = BlockParameterState.StartUpload;
 						break;
 					case IOLinkServices.WriteCommand:
-                        services.Enqueue(new WriteParameterService(2, 0, null, StartBlockCallback, new byte[] { (byte)SystemCommands.ParamDownloadStart}));
+                        services.Enqueue(new WriteParameterService((int)ImportantIndexes.SystemCommand, 0, null, StartBlockCallback, new byte[] { (byte)SystemCommands.ParamDownloadStart}));
                         blockMode = BlockParameterState.StartDownload;
                         break;
 					default:
@@ -159,7 +159,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
             // StartBlockCallback queues it.
             if (this._dataStorage && blockMode == BlockParameterState.NoBlock)
 			{
-				services.Enqueue(new WriteParameterService(2, 0, null, ParamStoreCallback, new byte[] { (byte)SystemCommands.ParamDownloadStore }));
+				services.Enqueue(new WriteParameterService((int)ImportantIndexes.SystemCommand, 0, null, ParamStoreCallback, new byte[] { (byte)SystemCommands.ParamDownloadStore }));
 			}
 
             // The progress total is the queue length at this point, which excludes the closing
@@ -202,20 +202,20 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 				return;
 			}
 			
-            var s = services.Peek();
-            var serv = device.CreateService(IOLinkServiceGroup, (int)s.Service);
+            var service = services.Peek();
+            var request = device.CreateService(IOLinkServiceGroup, (int)service.Service);
 
 			// Header: module type (4 bytes), module instance (4), port (1) and a reserved zero
 			// byte, 10 bytes before the request body.
-			var dn = serv.AddDataTag(0, ContentAlignment.Align40);
-			dn.Write(Convert.ToUInt32(ModuleType));
-			dn.Write(Convert.ToUInt32(ModuleInstance));
-			dn.Write(Convert.ToByte(Port));
+			var dn = request.AddDataTag(0, ContentAlignment.Align40);
+			dn.Write(ModuleType);
+			dn.Write(ModuleInstance);
+			dn.Write(Port);
 			dn.Write((byte) 0); // reserved
 
-			GetService(s, dn);
+			GetService(service, dn);
 			dn.AlignWithFillByte(0);
-			device.BeginExecuteService(serv, MyParameterCallback, s);
+			device.BeginExecuteService(request, ExecuteServiceCallback, service);
 		}
 
 		public void GetService(IIOLinkService service, IDataNodeWriter dn)
@@ -227,7 +227,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 			service.GetService(dn);
 		}
 
-		private void MyParameterCallback(IAsyncResult result)
+		private void ExecuteServiceCallback(IAsyncResult result)
 		{
 			if (!device.IsConnected)
 			{
@@ -274,7 +274,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 			CheckResult(service, res, values);
 		}
 
-		private void CheckResult(IIOLinkService r, byte res, byte[] values)
+		private void CheckResult(IIOLinkService service, byte res, byte[] values)
 		{
 			switch ((ServiceResult) res)
 			{
@@ -323,11 +323,11 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 					// command, is invoked directly so EndBlockCallback can release them.
 					if (blockMode == BlockParameterState.Running && services.Count > 0)
 					{
-						blockResults.Add(new BlockResult(r.Callback, res, values));
+						blockResults.Add(new BlockResult(service.Callback, res, values));
 					}
 					else
 					{
-						r.Callback.Invoke(res, values);
+						service.Callback.Invoke(res, values);
 					}
 					break;
 			}
@@ -347,12 +347,12 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 					// read block with ParamUploadEnd.
 					if (blockMode == BlockParameterState.StartDownload && this._dataStorage)
 					{
-						services.Enqueue(new WriteParameterService(2, 0, null, ParamStoreCallback, new byte[] { (byte)SystemCommands.ParamDownloadEnd }));
-						services.Enqueue(new WriteParameterService(2, 0, null, EndBlockCallback, new byte[] { (byte)SystemCommands.ParamDownloadStore }));
+						services.Enqueue(new WriteParameterService((int)ImportantIndexes.SystemCommand, 0, null, ParamStoreCallback, new byte[] { (byte)SystemCommands.ParamDownloadEnd }));
+						services.Enqueue(new WriteParameterService((int)ImportantIndexes.SystemCommand, 0, null, EndBlockCallback, new byte[] { (byte)SystemCommands.ParamDownloadStore }));
                     }
                     else
                     {
-                        services.Enqueue(new WriteParameterService(2, 0, null, EndBlockCallback, new byte[] { (byte)(blockMode==BlockParameterState.StartDownload ? SystemCommands.ParamDownloadEnd : SystemCommands.ParamUploadEnd) }));
+                        services.Enqueue(new WriteParameterService((int)ImportantIndexes.SystemCommand, 0, null, EndBlockCallback, new byte[] { (byte)(blockMode==BlockParameterState.StartDownload ? SystemCommands.ParamDownloadEnd : SystemCommands.ParamUploadEnd) }));
                     }
                     // Set only after the opening command succeeded, so that command's own result
                     // was delivered directly and not buffered.
@@ -384,9 +384,9 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 			switch (result)
 			{
 				case ParameterServiceResult.WriteOk:
-					foreach (var res in blockResults)
+					foreach (var blockResult in blockResults)
 					{
-						res.callback.Invoke(res.res, res.values);
+						blockResult.callback.Invoke(blockResult.res, blockResult.values);
 					}
 					break;
 				case ParameterServiceResult.WriteError:
@@ -408,7 +408,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Services
 			progressTotal = services.Count;
 			progress.NextTask(Strings.ParameterProgress, progressTotal, "");
 			IOLinkMessage.Clear();
-            APEnvironment.FrameForm.Cursor = Cursors.WaitCursor;;
+            APEnvironment.FrameForm.Cursor = Cursors.WaitCursor;
         }
 
 		private void BusyProgress()
