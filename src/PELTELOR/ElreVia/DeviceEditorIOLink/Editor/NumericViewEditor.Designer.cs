@@ -90,7 +90,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
          this.Controls.Add(this.lblPostfix);
          this.Controls.Add(this.lblMaxValue);
          this.Name = "NumericViewEditor";
-         this.Load += new System.EventHandler(this.IntegerEditor_Load);
+         this.Load += new System.EventHandler(this.NumericViewEditor_Load);
          this.Controls.SetChildIndex(this.lblMaxValue, 0);
          this.Controls.SetChildIndex(this.lblPostfix, 0);
          this.Controls.SetChildIndex(this.listBoxValueItems, 0);

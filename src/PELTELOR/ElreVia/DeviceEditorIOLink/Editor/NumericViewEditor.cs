@@ -33,7 +33,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
          InitializeComponent();
       }
 
-      void IntegerEditor_Load(object sender, System.EventArgs e)
+      void NumericViewEditor_Load(object sender, System.EventArgs e)
       {
          // The tool tip goes to components, so it is disposed with the editor.
          if (components == null)

@@ -282,7 +282,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 			this.Controls.Add(this.lblµs);
 			this.Controls.Add(this.lblms);
 			this.Name = "TimeSpanViewEditor";
-			this.Load += new System.EventHandler(this.TimeViewEditor_Load);
+			this.Load += new System.EventHandler(this.TimeSpanViewEditor_Load);
 			this.Controls.SetChildIndex(this.lblms, 0);
 			this.Controls.SetChildIndex(this.lblµs, 0);
 			this.Controls.SetChildIndex(this.lblns, 0);

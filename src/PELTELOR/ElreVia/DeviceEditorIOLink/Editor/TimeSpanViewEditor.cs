@@ -16,7 +16,7 @@ namespace PELTELOR.ElreVia.DeviceEditorIOLink.Editor
 			InitializeComponent();
 		}
 
-		void TimeViewEditor_Load(object sender, EventArgs e)
+		void TimeSpanViewEditor_Load(object sender, EventArgs e)
 		{
 			TimeSpan value = (TimeSpan)ValueEncoder.decodeObject(variableNode.variableInstance);
 			this.Tag = value;
